@@ -1,0 +1,15 @@
+namespace InAppFeedback.UI.Events
+{
+    public sealed class OnSetTitleEventArgs
+    {
+        public string Title
+        {
+            get;
+        }
+
+        public OnSetTitleEventArgs(string title)
+        {
+            this.Title = title;
+        }
+    }
+}
