@@ -3,6 +3,7 @@
  * keyed by Name, which the JSON converter reads from.
  */
 using System.Collections.Generic;
+using System.Linq;
 
 namespace InAppFeedback.LookupValues;
 
