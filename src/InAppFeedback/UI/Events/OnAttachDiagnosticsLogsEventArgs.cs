@@ -20,7 +20,7 @@ namespace InAppFeedback.UI.Events
         /// Unlike the two strings, this can be assigned after construction, and it stays null until
         /// someone sets it.
         /// </summary>
-        public InAppFeedback.GetDiagnosticsUploadResultDelegate GetDiagnosticsUploadResult { get; set; }
+        public GetDiagnosticsUploadResultDelegate GetDiagnosticsUploadResult { get; set; }
 
         public OnAttachDiagnosticsLogsEventArgs(string diagnosticsUploadId, string diagnosticsEndpoint)
         {

@@ -6,7 +6,7 @@ namespace InAppFeedback.UI.Events
 {
     public sealed class OnContextDataRequestedEventArgs
     {
-        public InAppFeedback.GetContextDataDelegate GetContextData { get; set; }
+        public GetContextDataDelegate GetContextData { get; set; }
         public OnContextDataRequestedEventArgs()
         {
         }

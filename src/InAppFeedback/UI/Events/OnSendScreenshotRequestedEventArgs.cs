@@ -2,7 +2,7 @@ namespace InAppFeedback.UI.Events
 {
     public sealed class OnSendScreenshotRequestedEventArgs
     {
-        public InAppFeedback.GetScreenshotInfoDelegate GetScreenshotInfo { get; set; }
+        public GetScreenshotInfoDelegate GetScreenshotInfo { get; set; }
 
         public OnSendScreenshotRequestedEventArgs()
         {
