@@ -31,7 +31,7 @@ namespace ABI.InAppFeedback.EventDataMessage
         /// Unlike CreateMarshaler and FromManaged, this method does no null check of its own. The
         /// object goes straight to the library together with the same interface ID.
         /// </summary>
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.EventDataMessage.OnErrorEventDataMessage obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIIDs.OnErrorEventDataMessage()), true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.EventDataMessage.OnErrorEventDataMessage obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIIDs.OnErrorEventDataMessage()), true);
 
         public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is null ? IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
 

@@ -28,7 +28,7 @@ namespace ABI.InAppFeedback.EventDataMessage
             return obj is null ? null! : global::WinRT.MarshalInspectable<global::InAppFeedback.EventDataMessage.OnExtractFormDataForHostEventDataMessage>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIIDs.OnExtractFormDataForHostEventDataMessage()), true);
         }
 
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.EventDataMessage.OnExtractFormDataForHostEventDataMessage obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIIDs.OnExtractFormDataForHostEventDataMessage()), true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.EventDataMessage.OnExtractFormDataForHostEventDataMessage obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIIDs.OnExtractFormDataForHostEventDataMessage()), true);
 
         /// <summary>
         /// Null maps to IntPtr.Zero. The pointer stays tied to the IObjectReference, so it is only

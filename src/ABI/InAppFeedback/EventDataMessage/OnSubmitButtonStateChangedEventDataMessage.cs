@@ -32,7 +32,7 @@ namespace ABI.InAppFeedback.EventDataMessage
         /// This form returns an ObjectReferenceValue rather than an IObjectReference, and
         /// FromManaged and CreateMarshalerArray build on it. No null check happens here.
         /// </summary>
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.EventDataMessage.OnSubmitButtonStateChangedEventDataMessage obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIIDs.OnSubmitButtonStateChangedEventDataMessage()), true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.EventDataMessage.OnSubmitButtonStateChangedEventDataMessage obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIIDs.OnSubmitButtonStateChangedEventDataMessage()), true);
 
         public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is null ? IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
 

@@ -42,12 +42,12 @@ namespace ABI.InAppFeedback.UI {
         /// CompareExchange. Keys are the objects passed as _thisObj, and each value is that
         /// object's EventSource, whose handlers receive a plain object as their args.
         /// </summary>
-        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, object>>> _OnLoadCompleted_;
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, object>>> _OnLoadCompleted_;
         /// <summary>
         /// Slow path that creates the table. Several threads may reach it at once; each builds a
         /// table, but only the first swap keeps its table.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, object>>> MakeOnLoadCompletedTable()
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, object>>> MakeOnLoadCompletedTable()
         {
             // CompareExchange stores the new table only if the field is still null, and its return
             // value (the prior field value) is discarded. For example, threads A and B both see
@@ -62,7 +62,7 @@ namespace ABI.InAppFeedback.UI {
         /// Once the field is non-null this is a single read. Only reads that still find null fall
         /// through to MakeOnLoadCompletedTable.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, object>>> _OnLoadCompleted => _OnLoadCompleted_ ?? MakeOnLoadCompletedTable();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, object>>> _OnLoadCompleted => _OnLoadCompleted_ ?? MakeOnLoadCompletedTable();
 
         /// <summary>
         /// Returns the add and remove actions for load-completed handlers of the object given as
@@ -70,7 +70,7 @@ namespace ABI.InAppFeedback.UI {
         /// same _thisObj yields the actions of one shared EventSource, so a handler added through
         /// one call can be removed through a later one.
         /// </summary>
-        public static (System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, object>>, System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, object>>) Get_OnLoadCompleted(global::WinRT.IObjectReference _obj, object _thisObj)
+        public static (global::System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, object>>, global::System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, object>>) Get_OnLoadCompleted(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             // GetValue runs the factory only when _thisObj has no entry yet. Later calls return
             // the stored source even if they pass a different _obj, so the reference captured
@@ -90,8 +90,8 @@ namespace ABI.InAppFeedback.UI {
         /// Table for the error event. Its EventSource carries OnErrorEventArgs instead of the plain
         /// object used by load-completed, which is why each event needs a table of its own type.
         /// </summary>
-        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnErrorEventArgs>>> _OnError_;
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnErrorEventArgs>>> MakeOnErrorTable()
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnErrorEventArgs>>> _OnError_;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnErrorEventArgs>>> MakeOnErrorTable()
         {
             // Same compare-and-swap as for load-completed: the field goes from null to a table at
             // most once, and every later caller sees that same table.
@@ -104,13 +104,13 @@ namespace ABI.InAppFeedback.UI {
         /// Hot path for every error lookup after the first; the fallback adds one call only while
         /// the field is still null.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnErrorEventArgs>>> _OnError => _OnError_ ?? MakeOnErrorTable();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnErrorEventArgs>>> _OnError => _OnError_ ?? MakeOnErrorTable();
 
         /// <summary>
         /// Gives the add and remove actions for error handlers of _thisObj. After the first call
         /// for that object, each call is one weak-table lookup and creates no new EventSource.
         /// </summary>
-        public static (System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnErrorEventArgs>>, System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnErrorEventArgs>>) Get_OnError(global::WinRT.IObjectReference _obj, object _thisObj)
+        public static (global::System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnErrorEventArgs>>, global::System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnErrorEventArgs>>) Get_OnError(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             // The vtable type argument names the ABI-namespace form of OnErrorEventArgs, while the
             // three marshal lambdas use the projected form. Every event here with a concrete args
@@ -128,8 +128,8 @@ namespace ABI.InAppFeedback.UI {
         /// entry does not keep the keyed object alive. Once that object is collected, its
         /// EventSource becomes unreachable through this table.
         /// </summary>
-        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs>>> _OnSendScreenshotRequested_;
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs>>> MakeOnSendScreenshotRequestedTable()
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs>>> _OnSendScreenshotRequested_;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs>>> MakeOnSendScreenshotRequestedTable()
         {
             // Installs the screenshot table only if no other thread has installed one.
             _ = global::System.Threading.Interlocked.CompareExchange(ref _OnSendScreenshotRequested_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs>>>(), null);
@@ -139,12 +139,12 @@ namespace ABI.InAppFeedback.UI {
         /// Returns the existing screenshot table when present, otherwise the one installed through
         /// MakeOnSendScreenshotRequestedTable.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs>>> _OnSendScreenshotRequested => _OnSendScreenshotRequested_ ?? MakeOnSendScreenshotRequestedTable();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs>>> _OnSendScreenshotRequested => _OnSendScreenshotRequested_ ?? MakeOnSendScreenshotRequestedTable();
 
         /// <summary>
         /// Returns the add and remove actions for screenshot-request handlers on _thisObj.
         /// </summary>
-        public static (System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs>>, System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs>>) Get_OnSendScreenshotRequested(global::WinRT.IObjectReference _obj, object _thisObj)
+        public static (global::System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs>>, global::System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs>>) Get_OnSendScreenshotRequested(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             // On a miss the factory builds an EventSource tied to _obj. The three marshal lambdas
             // convert between OnSendScreenshotRequestedEventArgs objects and their ABI pointers.
@@ -160,8 +160,8 @@ namespace ABI.InAppFeedback.UI {
         /// separate from the screenshot table, so looking up one event never creates an EventSource
         /// for the other.
         /// </summary>
-        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs>>> _OnAttachDiagnosticsLogs_;
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs>>> MakeOnAttachDiagnosticsLogsTable()
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs>>> _OnAttachDiagnosticsLogs_;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs>>> MakeOnAttachDiagnosticsLogsTable()
         {
             // Only a thread that finds the log field still null replaces it; a non-null table is
             // never overwritten.
@@ -171,13 +171,13 @@ namespace ABI.InAppFeedback.UI {
         /// <summary>
         /// Reads the log table, creating it first when the field is null.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs>>> _OnAttachDiagnosticsLogs => _OnAttachDiagnosticsLogs_ ?? MakeOnAttachDiagnosticsLogsTable();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs>>> _OnAttachDiagnosticsLogs => _OnAttachDiagnosticsLogs_ ?? MakeOnAttachDiagnosticsLogsTable();
 
         /// <summary>
         /// Because the table yields the same EventSource for the same _thisObj, a remove action
         /// from any call sees handlers added through any earlier call for that object.
         /// </summary>
-        public static (System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs>>, System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs>>) Get_OnAttachDiagnosticsLogs(global::WinRT.IObjectReference _obj, object _thisObj)
+        public static (global::System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs>>, global::System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs>>) Get_OnAttachDiagnosticsLogs(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             // The factory runs at most once per stored key, and its EventSource marshals
             // OnAttachDiagnosticsLogsEventArgs through the three helper lambdas.
@@ -193,8 +193,8 @@ namespace ABI.InAppFeedback.UI {
         /// created only when this event is first looked up, so a process that never looks it up
         /// never allocates it.
         /// </summary>
-        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSubmitButtonStateChangedEventArgs>>> _OnSubmitButtonStateChanged_;
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSubmitButtonStateChangedEventArgs>>> MakeOnSubmitButtonStateChangedTable()
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSubmitButtonStateChangedEventArgs>>> _OnSubmitButtonStateChanged_;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSubmitButtonStateChangedEventArgs>>> MakeOnSubmitButtonStateChangedTable()
         {
             // A race on this field is resolved on its own and does not depend on the other eleven
             // fields.
@@ -204,12 +204,12 @@ namespace ABI.InAppFeedback.UI {
         /// <summary>
         /// Falls back to MakeOnSubmitButtonStateChangedTable only while the field is null.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSubmitButtonStateChangedEventArgs>>> _OnSubmitButtonStateChanged => _OnSubmitButtonStateChanged_ ?? MakeOnSubmitButtonStateChangedTable();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSubmitButtonStateChangedEventArgs>>> _OnSubmitButtonStateChanged => _OnSubmitButtonStateChanged_ ?? MakeOnSubmitButtonStateChangedTable();
 
         /// <summary>
         /// Returns the add and remove actions for submit-state handlers on _thisObj.
         /// </summary>
-        public static (System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSubmitButtonStateChangedEventArgs>>, System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSubmitButtonStateChangedEventArgs>>) Get_OnSubmitButtonStateChanged(global::WinRT.IObjectReference _obj, object _thisObj)
+        public static (global::System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSubmitButtonStateChangedEventArgs>>, global::System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSubmitButtonStateChangedEventArgs>>) Get_OnSubmitButtonStateChanged(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             // The EventSource is keyed by _thisObj but built on _obj. Passing a different pair
             // later for the same _thisObj still returns this first source.
@@ -224,8 +224,8 @@ namespace ABI.InAppFeedback.UI {
         /// Table for context-data requests with OnContextDataRequestedEventArgs; each request
         /// handler is tracked per keyed object.
         /// </summary>
-        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnContextDataRequestedEventArgs>>> _OnContextDataRequested_;
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnContextDataRequestedEventArgs>>> MakeOnContextDataRequestedTable()
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnContextDataRequestedEventArgs>>> _OnContextDataRequested_;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnContextDataRequestedEventArgs>>> MakeOnContextDataRequestedTable()
         {
             // Publishes the context-data table at most once; the result of the swap is ignored,
             // and the next line reads the field instead.
@@ -235,12 +235,12 @@ namespace ABI.InAppFeedback.UI {
         /// <summary>
         /// Single read of the context-data table after it exists.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnContextDataRequestedEventArgs>>> _OnContextDataRequested => _OnContextDataRequested_ ?? MakeOnContextDataRequestedTable();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnContextDataRequestedEventArgs>>> _OnContextDataRequested => _OnContextDataRequested_ ?? MakeOnContextDataRequestedTable();
 
         /// <summary>
         /// Returns the add and remove actions for context-data request handlers on _thisObj.
         /// </summary>
-        public static (System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnContextDataRequestedEventArgs>>, System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnContextDataRequestedEventArgs>>) Get_OnContextDataRequested(global::WinRT.IObjectReference _obj, object _thisObj)
+        public static (global::System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnContextDataRequestedEventArgs>>, global::System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnContextDataRequestedEventArgs>>) Get_OnContextDataRequested(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             // The factory captures _obj from this call. The marshal lambdas use
             // OnContextDataRequestedEventArgs, and the vtable lookup uses the ABI form of the same
@@ -257,8 +257,8 @@ namespace ABI.InAppFeedback.UI {
         /// type is OnDismissEventArgs. Callers reach this event through
         /// Get_OnDismissFeedbackWithResult and pass handlers typed on OnDismissEventArgs.
         /// </summary>
-        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnDismissEventArgs>>> _OnDismissFeedbackWithResult_;
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnDismissEventArgs>>> MakeOnDismissFeedbackWithResultTable()
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnDismissEventArgs>>> _OnDismissFeedbackWithResult_;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnDismissEventArgs>>> MakeOnDismissFeedbackWithResultTable()
         {
             // Same single-publication swap, applied to the dismiss table.
             _ = global::System.Threading.Interlocked.CompareExchange(ref _OnDismissFeedbackWithResult_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnDismissEventArgs>>>(), null);
@@ -267,12 +267,12 @@ namespace ABI.InAppFeedback.UI {
         /// <summary>
         /// Returns the dismiss table, creating it once when the field is null.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnDismissEventArgs>>> _OnDismissFeedbackWithResult => _OnDismissFeedbackWithResult_ ?? MakeOnDismissFeedbackWithResultTable();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnDismissEventArgs>>> _OnDismissFeedbackWithResult => _OnDismissFeedbackWithResult_ ?? MakeOnDismissFeedbackWithResultTable();
 
         /// <summary>
         /// Returns the add and remove actions for dismiss handlers on _thisObj.
         /// </summary>
-        public static (System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnDismissEventArgs>>, System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnDismissEventArgs>>) Get_OnDismissFeedbackWithResult(global::WinRT.IObjectReference _obj, object _thisObj)
+        public static (global::System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnDismissEventArgs>>, global::System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnDismissEventArgs>>) Get_OnDismissFeedbackWithResult(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             // Builds the dismiss EventSource on first lookup. The marshal lambdas use
             // OnDismissEventArgs, matching the handler type rather than the member names.
@@ -287,8 +287,8 @@ namespace ABI.InAppFeedback.UI {
         /// Table for page changes with OnCurrentPageChangedEventArgs. Like every table here, it is
         /// static, so page-change sources for all keyed objects live in this one table.
         /// </summary>
-        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnCurrentPageChangedEventArgs>>> _OnCurrentPageChanged_;
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnCurrentPageChangedEventArgs>>> MakeOnCurrentPageChangedTable()
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnCurrentPageChangedEventArgs>>> _OnCurrentPageChanged_;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnCurrentPageChangedEventArgs>>> MakeOnCurrentPageChangedTable()
         {
             // Installs the page-change table only if the field is still null.
             _ = global::System.Threading.Interlocked.CompareExchange(ref _OnCurrentPageChanged_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnCurrentPageChangedEventArgs>>>(), null);
@@ -297,12 +297,12 @@ namespace ABI.InAppFeedback.UI {
         /// <summary>
         /// Lazy accessor for the page-change table.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnCurrentPageChangedEventArgs>>> _OnCurrentPageChanged => _OnCurrentPageChanged_ ?? MakeOnCurrentPageChangedTable();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnCurrentPageChangedEventArgs>>> _OnCurrentPageChanged => _OnCurrentPageChanged_ ?? MakeOnCurrentPageChangedTable();
 
         /// <summary>
         /// Returns the add and remove actions for page-change handlers on _thisObj.
         /// </summary>
-        public static (System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnCurrentPageChangedEventArgs>>, System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnCurrentPageChangedEventArgs>>) Get_OnCurrentPageChanged(global::WinRT.IObjectReference _obj, object _thisObj)
+        public static (global::System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnCurrentPageChangedEventArgs>>, global::System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnCurrentPageChangedEventArgs>>) Get_OnCurrentPageChanged(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             // The first lookup for _thisObj creates the source; every later lookup returns it
             // unchanged.
@@ -316,8 +316,8 @@ namespace ABI.InAppFeedback.UI {
         /// <summary>
         /// Table for title updates with OnSetTitleEventArgs.
         /// </summary>
-        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSetTitleEventArgs>>> _OnSetTitle_;
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSetTitleEventArgs>>> MakeOnSetTitleTable()
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSetTitleEventArgs>>> _OnSetTitle_;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSetTitleEventArgs>>> MakeOnSetTitleTable()
         {
             // Compare-and-swap that leaves any existing title table in place.
             _ = global::System.Threading.Interlocked.CompareExchange(ref _OnSetTitle_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSetTitleEventArgs>>>(), null);
@@ -326,12 +326,12 @@ namespace ABI.InAppFeedback.UI {
         /// <summary>
         /// Reads the title table, falling back to MakeOnSetTitleTable while it is null.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSetTitleEventArgs>>> _OnSetTitle => _OnSetTitle_ ?? MakeOnSetTitleTable();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSetTitleEventArgs>>> _OnSetTitle => _OnSetTitle_ ?? MakeOnSetTitleTable();
 
         /// <summary>
         /// Returns the add and remove actions for title handlers on _thisObj.
         /// </summary>
-        public static (System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSetTitleEventArgs>>, System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSetTitleEventArgs>>) Get_OnSetTitle(global::WinRT.IObjectReference _obj, object _thisObj)
+        public static (global::System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSetTitleEventArgs>>, global::System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSetTitleEventArgs>>) Get_OnSetTitle(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             // Builds the title EventSource on _obj. Its marshal lambdas use OnSetTitleEventArgs,
             // and the vtable lookup uses the ABI type of the same name.
@@ -346,8 +346,8 @@ namespace ABI.InAppFeedback.UI {
         /// The member names say ExtractFeedbackDataForHost, while the handler args type is
         /// OnExtractFormDataForHostEventArgs. Both names refer to this single event.
         /// </summary>
-        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>>> _OnExtractFeedbackDataForHost_;
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>>> MakeOnExtractFeedbackDataForHostTable()
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>>> _OnExtractFeedbackDataForHost_;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>>> MakeOnExtractFeedbackDataForHostTable()
         {
             // Publishes the extract table at most once across threads.
             _ = global::System.Threading.Interlocked.CompareExchange(ref _OnExtractFeedbackDataForHost_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>>>(), null);
@@ -356,12 +356,12 @@ namespace ABI.InAppFeedback.UI {
         /// <summary>
         /// Lazy accessor for the extract table.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>>> _OnExtractFeedbackDataForHost => _OnExtractFeedbackDataForHost_ ?? MakeOnExtractFeedbackDataForHostTable();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>>> _OnExtractFeedbackDataForHost => _OnExtractFeedbackDataForHost_ ?? MakeOnExtractFeedbackDataForHostTable();
 
         /// <summary>
         /// Returns the add and remove actions for form-data extraction handlers on _thisObj.
         /// </summary>
-        public static (System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>>, System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>>) Get_OnExtractFeedbackDataForHost(global::WinRT.IObjectReference _obj, object _thisObj)
+        public static (global::System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>>, global::System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>>) Get_OnExtractFeedbackDataForHost(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             // The marshal lambdas convert OnExtractFormDataForHostEventArgs values. The
             // EventSource is created only when _thisObj has no entry.
@@ -376,8 +376,8 @@ namespace ABI.InAppFeedback.UI {
         /// The member names say SuccessFeedbackSubmission, while the handler args type is
         /// OnSuccessEventArgs.
         /// </summary>
-        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSuccessEventArgs>>> _OnSuccessFeedbackSubmission_;
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSuccessEventArgs>>> MakeOnSuccessFeedbackSubmissionTable()
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSuccessEventArgs>>> _OnSuccessFeedbackSubmission_;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSuccessEventArgs>>> MakeOnSuccessFeedbackSubmissionTable()
         {
             // Installs the success table only if no other thread has installed one.
             _ = global::System.Threading.Interlocked.CompareExchange(ref _OnSuccessFeedbackSubmission_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSuccessEventArgs>>>(), null);
@@ -386,12 +386,12 @@ namespace ABI.InAppFeedback.UI {
         /// <summary>
         /// Reads the success table, creating it first when the field is null.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSuccessEventArgs>>> _OnSuccessFeedbackSubmission => _OnSuccessFeedbackSubmission_ ?? MakeOnSuccessFeedbackSubmissionTable();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSuccessEventArgs>>> _OnSuccessFeedbackSubmission => _OnSuccessFeedbackSubmission_ ?? MakeOnSuccessFeedbackSubmissionTable();
 
         /// <summary>
         /// Returns the add and remove actions for successful-submission handlers on _thisObj.
         /// </summary>
-        public static (System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSuccessEventArgs>>, System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSuccessEventArgs>>) Get_OnSuccessFeedbackSubmission(global::WinRT.IObjectReference _obj, object _thisObj)
+        public static (global::System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSuccessEventArgs>>, global::System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSuccessEventArgs>>) Get_OnSuccessFeedbackSubmission(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             // Builds the success EventSource on first lookup and marshals OnSuccessEventArgs
             // through MarshalInterfaceHelper.
@@ -407,8 +407,8 @@ namespace ABI.InAppFeedback.UI {
         /// event would need its own field, Make method, property and Get method in this same form,
         /// since no table is shared between events.
         /// </summary>
-        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnInitializationCompleteEventArgs>>> _OnInitializationComplete_;
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnInitializationCompleteEventArgs>>> MakeOnInitializationCompleteTable()
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnInitializationCompleteEventArgs>>> _OnInitializationComplete_;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnInitializationCompleteEventArgs>>> MakeOnInitializationCompleteTable()
         {
             // Swap that publishes the initialization table at most once.
             _ = global::System.Threading.Interlocked.CompareExchange(ref _OnInitializationComplete_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnInitializationCompleteEventArgs>>>(), null);
@@ -417,12 +417,12 @@ namespace ABI.InAppFeedback.UI {
         /// <summary>
         /// Lazy accessor for the initialization table.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnInitializationCompleteEventArgs>>> _OnInitializationComplete => _OnInitializationComplete_ ?? MakeOnInitializationCompleteTable();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnInitializationCompleteEventArgs>>> _OnInitializationComplete => _OnInitializationComplete_ ?? MakeOnInitializationCompleteTable();
 
         /// <summary>
         /// Returns the add and remove actions for initialization-complete handlers on _thisObj.
         /// </summary>
-        public static (System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnInitializationCompleteEventArgs>>, System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnInitializationCompleteEventArgs>>) Get_OnInitializationComplete(global::WinRT.IObjectReference _obj, object _thisObj)
+        public static (global::System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnInitializationCompleteEventArgs>>, global::System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnInitializationCompleteEventArgs>>) Get_OnInitializationComplete(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             // As with every event here, the factory runs only for a key not yet stored, and the
             // returned actions belong to the EventSource kept for _thisObj.

@@ -52,7 +52,7 @@ namespace ABI.Impl.InAppFeedback.LookupValues
         /// <summary>
         /// Turns a native inspectable pointer back into the managed value.
         /// </summary>
-        public static global::InAppFeedback.LookupValues.FeedbackType FromAbi(System.IntPtr thisPtr)
+        public static global::InAppFeedback.LookupValues.FeedbackType FromAbi(global::System.IntPtr thisPtr)
         {
             // A zero pointer returns null at once and never reaches the marshaler.
             if (thisPtr == global::System.IntPtr.Zero)

@@ -48,7 +48,7 @@ namespace ABI.Impl.InAppFeedback.LookupValues
         /// <summary>
         /// Resolves a native inspectable pointer into the managed page name.
         /// </summary>
-        public static global::InAppFeedback.LookupValues.PageName FromAbi(System.IntPtr thisPtr)
+        public static global::InAppFeedback.LookupValues.PageName FromAbi(global::System.IntPtr thisPtr)
         {
             // A zero pointer yields null without calling the marshaler.
             if (thisPtr == global::System.IntPtr.Zero)

@@ -49,7 +49,7 @@ namespace ABI.Impl.InAppFeedback.LookupValues
         /// <summary>
         /// Maps a native inspectable pointer back to the managed event name.
         /// </summary>
-        public static global::InAppFeedback.LookupValues.PayloadEventName FromAbi(System.IntPtr thisPtr)
+        public static global::InAppFeedback.LookupValues.PayloadEventName FromAbi(global::System.IntPtr thisPtr)
         {
             // A zero pointer is answered with null before any marshaling happens.
             if (thisPtr == global::System.IntPtr.Zero)

@@ -50,7 +50,7 @@ namespace ABI.Impl.InAppFeedback.LookupValues
         /// <summary>
         /// Resolves a native inspectable pointer into the managed policy value.
         /// </summary>
-        public static global::InAppFeedback.LookupValues.PolicyValue FromAbi(System.IntPtr thisPtr)
+        public static global::InAppFeedback.LookupValues.PolicyValue FromAbi(global::System.IntPtr thisPtr)
         {
             // A zero pointer gives null without any marshaling.
             if (thisPtr == global::System.IntPtr.Zero)

@@ -49,7 +49,7 @@ namespace ABI.Impl.InAppFeedback.LookupValues
         /// <summary>
         /// Turns a native inspectable pointer back into the managed file type.
         /// </summary>
-        public static global::InAppFeedback.LookupValues.ScreenshotInfoFileType FromAbi(System.IntPtr thisPtr)
+        public static global::InAppFeedback.LookupValues.ScreenshotInfoFileType FromAbi(global::System.IntPtr thisPtr)
         {
             // A zero pointer returns null before any marshaling.
             if (thisPtr == global::System.IntPtr.Zero)

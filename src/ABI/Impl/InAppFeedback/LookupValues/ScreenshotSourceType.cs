@@ -49,7 +49,7 @@ namespace ABI.Impl.InAppFeedback.LookupValues
         /// <summary>
         /// Maps a native inspectable pointer back to the managed source type.
         /// </summary>
-        public static global::InAppFeedback.LookupValues.ScreenshotSourceType FromAbi(System.IntPtr thisPtr)
+        public static global::InAppFeedback.LookupValues.ScreenshotSourceType FromAbi(global::System.IntPtr thisPtr)
         {
             // A zero pointer is answered with null without calling the marshaler.
             if (thisPtr == global::System.IntPtr.Zero)
