@@ -73,7 +73,7 @@ namespace ABI.Impl.InAppFeedback.LookupValues
     /// <summary>
     /// Server Activation Factory implementation for type InAppFeedback.LookupValues.FeedbackType.
     /// </summary>
-    internal unsafe class FeedbackTypeServerActivationFactory : global::WinRT.ComponentActivationFactory, global::InAppFeedback.LookupValues.IFeedbackTypeFactory
+    internal unsafe class FeedbackTypeServerActivationFactory : global::WinRT.ComponentActivationFactory, global::ABI.Impl.InAppFeedback.LookupValues.IFeedbackTypeFactory
     { 
         /// <summary>
         /// Factory instance implementing the factory interfaces.

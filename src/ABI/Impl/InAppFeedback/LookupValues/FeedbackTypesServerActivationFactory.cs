@@ -20,7 +20,7 @@ namespace ABI.Impl.InAppFeedback.LookupValues
     /// <summary>
     /// Server Activation Factory implementation for type InAppFeedback.LookupValues.FeedbackTypes.
     /// </summary>
-    internal unsafe class FeedbackTypesServerActivationFactory : global::WinRT.ComponentActivationFactory, global::InAppFeedback.LookupValues.IFeedbackTypesStatic
+    internal unsafe class FeedbackTypesServerActivationFactory : global::WinRT.ComponentActivationFactory, global::ABI.Impl.InAppFeedback.LookupValues.IFeedbackTypesStatic
     { 
         /// <summary>
         /// Factory instance implementing the factory interfaces.

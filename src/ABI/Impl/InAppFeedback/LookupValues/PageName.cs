@@ -69,7 +69,7 @@ namespace ABI.Impl.InAppFeedback.LookupValues
     /// <summary>
     /// Server Activation Factory implementation for type InAppFeedback.LookupValues.PageName.
     /// </summary>
-    internal unsafe class PageNameServerActivationFactory : global::WinRT.ComponentActivationFactory, global::InAppFeedback.LookupValues.IPageNameFactory
+    internal unsafe class PageNameServerActivationFactory : global::WinRT.ComponentActivationFactory, global::ABI.Impl.InAppFeedback.LookupValues.IPageNameFactory
     { 
         /// <summary>
         /// Factory instance implementing the factory interfaces.

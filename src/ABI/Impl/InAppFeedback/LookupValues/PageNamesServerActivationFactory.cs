@@ -20,7 +20,7 @@ namespace ABI.Impl.InAppFeedback.LookupValues
     /// <summary>
     /// Server Activation Factory implementation for type InAppFeedback.LookupValues.PageNames.
     /// </summary>
-    internal unsafe class PageNamesServerActivationFactory : global::WinRT.ComponentActivationFactory, global::InAppFeedback.LookupValues.IPageNamesStatic
+    internal unsafe class PageNamesServerActivationFactory : global::WinRT.ComponentActivationFactory, global::ABI.Impl.InAppFeedback.LookupValues.IPageNamesStatic
     { 
         /// <summary>
         /// Factory instance implementing the factory interfaces.

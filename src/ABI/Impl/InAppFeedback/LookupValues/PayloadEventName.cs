@@ -70,7 +70,7 @@ namespace ABI.Impl.InAppFeedback.LookupValues
     /// <summary>
     /// Server Activation Factory implementation for type InAppFeedback.LookupValues.PayloadEventName.
     /// </summary>
-    internal unsafe class PayloadEventNameServerActivationFactory : global::WinRT.ComponentActivationFactory, global::InAppFeedback.LookupValues.IPayloadEventNameFactory
+    internal unsafe class PayloadEventNameServerActivationFactory : global::WinRT.ComponentActivationFactory, global::ABI.Impl.InAppFeedback.LookupValues.IPayloadEventNameFactory
     { 
         /// <summary>
         /// Factory instance implementing the factory interfaces.

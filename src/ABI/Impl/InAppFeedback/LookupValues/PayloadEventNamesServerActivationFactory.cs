@@ -21,7 +21,7 @@ namespace ABI.Impl.InAppFeedback.LookupValues
     /// <summary>
     /// Server Activation Factory implementation for type InAppFeedback.LookupValues.PayloadEventNames.
     /// </summary>
-    internal unsafe class PayloadEventNamesServerActivationFactory : global::WinRT.ComponentActivationFactory, global::InAppFeedback.LookupValues.IPayloadEventNamesStatic
+    internal unsafe class PayloadEventNamesServerActivationFactory : global::WinRT.ComponentActivationFactory, global::ABI.Impl.InAppFeedback.LookupValues.IPayloadEventNamesStatic
     { 
         /// <summary>
         /// Factory instance implementing the factory interfaces.

@@ -88,7 +88,7 @@ namespace ABI.Impl.InAppFeedback.LookupValues
     /// <summary>
     /// Server Activation Factory implementation for type InAppFeedback.LookupValues.PolicyValue.
     /// </summary>
-    internal unsafe class PolicyValueServerActivationFactory : global::WinRT.ComponentActivationFactory, global::InAppFeedback.LookupValues.IPolicyValueFactory
+    internal unsafe class PolicyValueServerActivationFactory : global::WinRT.ComponentActivationFactory, global::ABI.Impl.InAppFeedback.LookupValues.IPolicyValueFactory
     { 
         /// <summary>
         /// Factory instance implementing the factory interfaces.

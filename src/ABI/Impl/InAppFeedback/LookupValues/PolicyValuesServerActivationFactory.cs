@@ -20,7 +20,7 @@ namespace ABI.Impl.InAppFeedback.LookupValues
     /// <summary>
     /// Server Activation Factory implementation for type InAppFeedback.LookupValues.PolicyValues.
     /// </summary>
-    internal unsafe class PolicyValuesServerActivationFactory : global::WinRT.ComponentActivationFactory, global::InAppFeedback.LookupValues.IPolicyValuesStatic
+    internal unsafe class PolicyValuesServerActivationFactory : global::WinRT.ComponentActivationFactory, global::ABI.Impl.InAppFeedback.LookupValues.IPolicyValuesStatic
     { 
         /// <summary>
         /// Factory instance implementing the factory interfaces.

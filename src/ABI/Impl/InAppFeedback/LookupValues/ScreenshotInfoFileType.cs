@@ -70,7 +70,7 @@ namespace ABI.Impl.InAppFeedback.LookupValues
     /// <summary>
     /// Server Activation Factory implementation for type InAppFeedback.LookupValues.ScreenshotInfoFileType.
     /// </summary>
-    internal unsafe class ScreenshotInfoFileTypeServerActivationFactory : global::WinRT.ComponentActivationFactory, global::InAppFeedback.LookupValues.IScreenshotInfoFileTypeFactory
+    internal unsafe class ScreenshotInfoFileTypeServerActivationFactory : global::WinRT.ComponentActivationFactory, global::ABI.Impl.InAppFeedback.LookupValues.IScreenshotInfoFileTypeFactory
     { 
         /// <summary>
         /// Factory instance implementing the factory interfaces.

@@ -21,7 +21,7 @@ namespace ABI.Impl.InAppFeedback.LookupValues
     /// <summary>
     /// Server Activation Factory implementation for type InAppFeedback.LookupValues.ScreenshotInfoFileTypes.
     /// </summary>
-    internal unsafe class ScreenshotInfoFileTypesServerActivationFactory : global::WinRT.ComponentActivationFactory, global::InAppFeedback.LookupValues.IScreenshotInfoFileTypesStatic
+    internal unsafe class ScreenshotInfoFileTypesServerActivationFactory : global::WinRT.ComponentActivationFactory, global::ABI.Impl.InAppFeedback.LookupValues.IScreenshotInfoFileTypesStatic
     { 
         /// <summary>
         /// Factory instance implementing the factory interfaces.

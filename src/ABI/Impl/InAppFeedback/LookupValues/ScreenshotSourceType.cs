@@ -70,7 +70,7 @@ namespace ABI.Impl.InAppFeedback.LookupValues
     /// <summary>
     /// Server Activation Factory implementation for type InAppFeedback.LookupValues.ScreenshotSourceType.
     /// </summary>
-    internal unsafe class ScreenshotSourceTypeServerActivationFactory : global::WinRT.ComponentActivationFactory, global::InAppFeedback.LookupValues.IScreenshotSourceTypeFactory
+    internal unsafe class ScreenshotSourceTypeServerActivationFactory : global::WinRT.ComponentActivationFactory, global::ABI.Impl.InAppFeedback.LookupValues.IScreenshotSourceTypeFactory
     { 
         /// <summary>
         /// Factory instance implementing the factory interfaces.
