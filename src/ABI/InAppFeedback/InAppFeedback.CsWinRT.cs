@@ -22,10 +22,10 @@ namespace ABI.InAppFeedback
         public static global::WinRT.IObjectReference CreateMarshaler(global::InAppFeedback.EventMessage obj) => obj is not null ? global::WinRT.MarshalInterface<global::InAppFeedback.IEventMessage>.CreateMarshaler((global::InAppFeedback.IEventMessage)obj) : default;
 
         /// <summary>
-        /// Requests the interface under the IID read from IidStrings.EventMessage(), so native code
+        /// Requests the interface under the IID read from global::InterfaceIIDs.EventMessage(), so native code
         /// receives a pointer of that exact interface type rather than a bare IInspectable.
         /// </summary>
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.EventMessage obj) => global::WinRT.MarshalInterface<global::InAppFeedback.IEventMessage>.CreateMarshaler2((global::InAppFeedback.IEventMessage)obj, new global::System.Guid(IidStrings.EventMessage()));
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.EventMessage obj) => global::WinRT.MarshalInterface<global::InAppFeedback.IEventMessage>.CreateMarshaler2((global::InAppFeedback.IEventMessage)obj, new global::System.Guid(global::InterfaceIIDs.EventMessage()));
 
         /// <summary>
         /// A null reference yields IntPtr.Zero, so a null message crosses the boundary as a null
@@ -88,16 +88,16 @@ namespace ABI.InAppFeedback
     {
         /// <summary>
         /// Unlike EventMessage, this wraps the whole inspectable object under the IID from
-        /// IidStrings.EventMessageHandlerClass() using an IUnknown-shaped vtable; a null handler
+        /// global::InterfaceIIDs.EventMessageHandlerClass() using an IUnknown-shaped vtable; a null handler
         /// gives a null reference.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::InAppFeedback.EventMessageHandler obj) => obj is not null ? global::WinRT.MarshalInspectable<global::InAppFeedback.EventMessageHandler>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(IidStrings.EventMessageHandlerClass()), true) : default;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::InAppFeedback.EventMessageHandler obj) => obj is not null ? global::WinRT.MarshalInspectable<global::InAppFeedback.EventMessageHandler>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(global::InterfaceIIDs.EventMessageHandlerClass()), true) : default;
 
         /// <summary>
         /// Uses the same IID as CreateMarshaler, so the reference-based and value-based paths hand
         /// out the same interface.
         /// </summary>
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.EventMessageHandler obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(IidStrings.EventMessageHandlerClass()), true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.EventMessageHandler obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(global::InterfaceIIDs.EventMessageHandlerClass()), true);
 
         public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
 
@@ -151,13 +151,13 @@ namespace ABI.InAppFeedback
 
         /// <summary>
         /// Wraps a managed callback so native code can invoke it through the delegate IID from
-        /// IidStrings.GetFeedbackInitDataDelegate(); a null delegate gives a null reference.
+        /// global::InterfaceIIDs.GetFeedbackInitDataDelegate(); a null delegate gives a null reference.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::InAppFeedback.GetFeedbackInitDataDelegate managedDelegate)
-            => managedDelegate is not null ? global::WinRT.MarshalDelegate.CreateMarshaler(managedDelegate, new global::System.Guid(IidStrings.GetFeedbackInitDataDelegate()), true) : default;
+            => managedDelegate is not null ? global::WinRT.MarshalDelegate.CreateMarshaler(managedDelegate, new global::System.Guid(global::InterfaceIIDs.GetFeedbackInitDataDelegate()), true) : default;
 
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.GetFeedbackInitDataDelegate managedDelegate)
-            => global::WinRT.MarshalDelegate.CreateMarshaler2(managedDelegate, new global::System.Guid(IidStrings.GetFeedbackInitDataDelegate()), true);
+            => global::WinRT.MarshalDelegate.CreateMarshaler2(managedDelegate, new global::System.Guid(global::InterfaceIIDs.GetFeedbackInitDataDelegate()), true);
 
         public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value)
             => global::WinRT.MarshalInterfaceHelper<global::InAppFeedback.GetFeedbackInitDataDelegate>.GetAbi(value);
@@ -175,7 +175,7 @@ namespace ABI.InAppFeedback
         /// each call on the managed delegate is forwarded to the native one.
         /// </summary>
         public static global::InAppFeedback.GetFeedbackInitDataDelegate CreateRcw(global::System.IntPtr ptr)
-            => new global::InAppFeedback.GetFeedbackInitDataDelegate(new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface<global::WinRT.Interop.IDelegateVftbl>(ptr, new global::System.Guid(IidStrings.GetFeedbackInitDataDelegate()))).Invoke);
+            => new global::InAppFeedback.GetFeedbackInitDataDelegate(new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface<global::WinRT.Interop.IDelegateVftbl>(ptr, new global::System.Guid(global::InterfaceIIDs.GetFeedbackInitDataDelegate()))).Invoke);
 
         /// <summary>
         /// The detached pointer belongs to the caller, who releases it with DisposeAbi.
@@ -481,7 +481,7 @@ namespace ABI.InAppFeedback
 {
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("FDF7F676-0AD9-527C-8EFA-9B39B9096B0B")]
-    internal interface IPayloadDataConvertable : global::ABI.Impl.InAppFeedback.IPayloadDataConvertable
+    internal interface IPayloadDataConvertable : global::ABI.Impl.InAppFeedback.Data.IPayloadDataConvertable
     {
         public static unsafe nint AbiToProjectionVftablePtr;
         static unsafe IPayloadDataConvertable()

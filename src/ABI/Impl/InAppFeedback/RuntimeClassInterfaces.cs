@@ -12,16 +12,19 @@ namespace ABI.Impl.InAppFeedback
     }
 
     [global::WinRT.WindowsRuntimeTypeAttribute("InAppFeedback")]
-    [global::System.Runtime.InteropServices.Guid("FDF7F676-0AD9-527C-8EFA-9B39B9096B0B")]
-    [global::WinRT.WindowsRuntimeHelperTypeAttribute(typeof(global::ABI.InAppFeedback.IPayloadDataConvertable))]
-    internal interface IPayloadDataConvertable
-    {
-    }
-
-    [global::WinRT.WindowsRuntimeTypeAttribute("InAppFeedback")]
     [global::System.Runtime.InteropServices.Guid("1716D75F-CBF8-5551-8F81-A547256CDCD6")]
     [global::WinRT.WindowsRuntimeHelperTypeAttribute(typeof(global::ABI.InAppFeedback.IUtilsClass))]
     internal interface IUtilsClass
+    {
+    }
+}
+
+namespace ABI.Impl.InAppFeedback.Data
+{
+    [global::WinRT.WindowsRuntimeTypeAttribute("InAppFeedback")]
+    [global::System.Runtime.InteropServices.Guid("FDF7F676-0AD9-527C-8EFA-9B39B9096B0B")]
+    [global::WinRT.WindowsRuntimeHelperTypeAttribute(typeof(global::ABI.InAppFeedback.IPayloadDataConvertable))]
+    internal interface IPayloadDataConvertable
     {
     }
 }

@@ -78,10 +78,10 @@ namespace ABI.InAppFeedback.Data
     {
         /// <summary>
         /// A null object yields null rather than a reference. Otherwise the reference is requested
-        /// under the interface ID built from GuidStrings.Telemetry().
+        /// under the interface ID built from global::InterfaceIIDs.Telemetry().
         /// </summary>
-        public static IObjectReference CreateMarshaler(global::InAppFeedback.Data.Telemetry obj) => obj is not null ? global::WinRT.MarshalInspectable<global::InAppFeedback.Data.Telemetry>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(GuidStrings.Telemetry()), true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.Data.Telemetry obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(GuidStrings.Telemetry()), true);
+        public static IObjectReference CreateMarshaler(global::InAppFeedback.Data.Telemetry obj) => obj is not null ? global::WinRT.MarshalInspectable<global::InAppFeedback.Data.Telemetry>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(global::InterfaceIIDs.Telemetry()), true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.Data.Telemetry obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(global::InterfaceIIDs.Telemetry()), true);
 
         /// <summary>
         /// Reads the pointer held by an existing marshaler, so the marshaler must stay undisposed
@@ -129,8 +129,8 @@ namespace ABI.InAppFeedback.Data
     [EditorBrowsable(EditorBrowsableState.Never)]
     public struct ThemeProperties
     {
-        public static IObjectReference CreateMarshaler(global::InAppFeedback.Data.ThemeProperties obj) => obj is not null ? global::WinRT.MarshalInspectable<global::InAppFeedback.Data.ThemeProperties>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(GuidStrings.ThemeProperties()), true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.Data.ThemeProperties obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(GuidStrings.ThemeProperties()), true);
+        public static IObjectReference CreateMarshaler(global::InAppFeedback.Data.ThemeProperties obj) => obj is not null ? global::WinRT.MarshalInspectable<global::InAppFeedback.Data.ThemeProperties>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(global::InterfaceIIDs.ThemeProperties()), true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.Data.ThemeProperties obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(global::InterfaceIIDs.ThemeProperties()), true);
 
         public unsafe static IntPtr GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         public static global::InAppFeedback.Data.ThemeProperties FromAbi(IntPtr thisPtr) => global::ABI.Impl.InAppFeedback.Data.ThemeProperties.FromAbi(thisPtr);

@@ -30,8 +30,8 @@ namespace ABI.InAppFeedback.Data.SignalData
         /// code, then DisposeMarshaler after the call. For null input the marshaler is null, GetAbi
         /// returns IntPtr.Zero, and nothing needs disposing.
         /// </summary>
-        public static IObjectReference CreateMarshaler(global::InAppFeedback.Data.SignalData.ContextData obj) => obj is not null ? global::WinRT.MarshalInspectable<global::InAppFeedback.Data.SignalData.ContextData>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(GuidStrings.ContextData()), true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.Data.SignalData.ContextData obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(GuidStrings.ContextData()), true);
+        public static IObjectReference CreateMarshaler(global::InAppFeedback.Data.SignalData.ContextData obj) => obj is not null ? global::WinRT.MarshalInspectable<global::InAppFeedback.Data.SignalData.ContextData>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(global::InterfaceIIDs.ContextData()), true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.Data.SignalData.ContextData obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(global::InterfaceIIDs.ContextData()), true);
 
         public unsafe static IntPtr GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         /// <summary>
@@ -79,8 +79,8 @@ namespace ABI.InAppFeedback.Data.SignalData
         /// Keyed to the ContextDataFile interface ID from GuidStrings; a null file yields a null
         /// marshaler.
         /// </summary>
-        public static IObjectReference CreateMarshaler(global::InAppFeedback.Data.SignalData.ContextDataFile obj) => obj is not null ? global::WinRT.MarshalInspectable<global::InAppFeedback.Data.SignalData.ContextDataFile>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(GuidStrings.ContextDataFile()), true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.Data.SignalData.ContextDataFile obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(GuidStrings.ContextDataFile()), true);
+        public static IObjectReference CreateMarshaler(global::InAppFeedback.Data.SignalData.ContextDataFile obj) => obj is not null ? global::WinRT.MarshalInspectable<global::InAppFeedback.Data.SignalData.ContextDataFile>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(global::InterfaceIIDs.ContextDataFile()), true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.Data.SignalData.ContextDataFile obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(global::InterfaceIIDs.ContextDataFile()), true);
 
         public unsafe static IntPtr GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         public static global::InAppFeedback.Data.SignalData.ContextDataFile FromAbi(IntPtr thisPtr) => global::ABI.Impl.InAppFeedback.Data.SignalData.ContextDataFile.FromAbi(thisPtr);
@@ -131,8 +131,8 @@ namespace ABI.InAppFeedback.Data.SignalData
         /// Keyed to the DiagnosticsUploadStatus interface ID; CreateMarshaler and CreateMarshaler2
         /// each construct a new Guid from GuidStrings on every call.
         /// </summary>
-        public static IObjectReference CreateMarshaler(global::InAppFeedback.Data.SignalData.DiagnosticsUploadStatus obj) => obj is not null ? global::WinRT.MarshalInspectable<global::InAppFeedback.Data.SignalData.DiagnosticsUploadStatus>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(GuidStrings.DiagnosticsUploadStatus()), true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.Data.SignalData.DiagnosticsUploadStatus obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(GuidStrings.DiagnosticsUploadStatus()), true);
+        public static IObjectReference CreateMarshaler(global::InAppFeedback.Data.SignalData.DiagnosticsUploadStatus obj) => obj is not null ? global::WinRT.MarshalInspectable<global::InAppFeedback.Data.SignalData.DiagnosticsUploadStatus>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(global::InterfaceIIDs.DiagnosticsUploadStatus()), true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.Data.SignalData.DiagnosticsUploadStatus obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(global::InterfaceIIDs.DiagnosticsUploadStatus()), true);
 
         public unsafe static IntPtr GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         public static global::InAppFeedback.Data.SignalData.DiagnosticsUploadStatus FromAbi(IntPtr thisPtr) => global::ABI.Impl.InAppFeedback.Data.SignalData.DiagnosticsUploadStatus.FromAbi(thisPtr);
@@ -176,8 +176,8 @@ namespace ABI.InAppFeedback.Data.SignalData
         /// Keyed to the FeedbackResponseContent interface ID. The marshaler that comes back holds
         /// its reference until DisposeMarshaler is called with it.
         /// </summary>
-        public static IObjectReference CreateMarshaler(global::InAppFeedback.Data.SignalData.FeedbackResponseContent obj) => obj is not null ? global::WinRT.MarshalInspectable<global::InAppFeedback.Data.SignalData.FeedbackResponseContent>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(GuidStrings.FeedbackResponseContent()), true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.Data.SignalData.FeedbackResponseContent obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(GuidStrings.FeedbackResponseContent()), true);
+        public static IObjectReference CreateMarshaler(global::InAppFeedback.Data.SignalData.FeedbackResponseContent obj) => obj is not null ? global::WinRT.MarshalInspectable<global::InAppFeedback.Data.SignalData.FeedbackResponseContent>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(global::InterfaceIIDs.FeedbackResponseContent()), true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.Data.SignalData.FeedbackResponseContent obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(global::InterfaceIIDs.FeedbackResponseContent()), true);
 
         public unsafe static IntPtr GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         public static global::InAppFeedback.Data.SignalData.FeedbackResponseContent FromAbi(IntPtr thisPtr) => global::ABI.Impl.InAppFeedback.Data.SignalData.FeedbackResponseContent.FromAbi(thisPtr);
