@@ -256,13 +256,13 @@ namespace ABI.InAppFeedback {
         /// A null object yields a null marshaler. Otherwise the object is wrapped for the
         /// UrlOptions class IID, and the returned reference should later go to DisposeMarshaler.
         /// </summary>
-        public static IObjectReference CreateMarshaler(global::InAppFeedback.UrlOptions obj) => obj is not null ? MarshalInspectable<global::InAppFeedback.UrlOptions>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(InterfaceIids.UrlOptionsClassIid()), true) : null;
+        public static IObjectReference CreateMarshaler(global::InAppFeedback.UrlOptions obj) => obj is not null ? MarshalInspectable<global::InAppFeedback.UrlOptions>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(global::InterfaceIIDs.UrlOptions()), true) : null;
 
         /// <summary>
         /// Unlike CreateMarshaler, this returns a value-type reference and does no null check of
         /// its own.
         /// </summary>
-        public static ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.UrlOptions obj) { return MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(InterfaceIids.UrlOptionsClassIid()), true);  }
+        public static ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.UrlOptions obj) { return MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(global::InterfaceIIDs.UrlOptions()), true);  }
 
         /// <summary>
         /// Null maps to a zero pointer, so callers can pass an absent marshaler straight through.

@@ -22,12 +22,12 @@ namespace ABI.InAppFeedback.EventData
         /// is wrapped in an IObjectReference queried for the interface IID from InterfaceIids. Keep
         /// that reference alive while its pointer is in use, and release it with DisposeMarshaler.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::InAppFeedback.EventData.OnSubmitButtonStateChangedEventData obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::InAppFeedback.EventData.OnSubmitButtonStateChangedEventData>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIids.OnSubmitButtonStateChangedEventData()), true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::InAppFeedback.EventData.OnSubmitButtonStateChangedEventData obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::InAppFeedback.EventData.OnSubmitButtonStateChangedEventData>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(global::InterfaceIIDs.OnSubmitButtonStateChangedEventData()), true);
         /// <summary>
         /// Struct-returning variant that FromManaged and CreateMarshalerArray build on. It has no
         /// null test of its own, so FromManaged checks for null before calling it.
         /// </summary>
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.EventData.OnSubmitButtonStateChangedEventData obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIids.OnSubmitButtonStateChangedEventData()), true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.EventData.OnSubmitButtonStateChangedEventData obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(global::InterfaceIIDs.OnSubmitButtonStateChangedEventData()), true);
         /// <summary>
         /// Reads the native pointer out of a marshaler. A null marshaler yields IntPtr.Zero, so the
         /// null case from CreateMarshaler passes through as a zero pointer.
@@ -96,8 +96,8 @@ namespace ABI.InAppFeedback.EventData
         /// A null object still maps to a null marshaler. Non-null objects are queried for the IID
         /// returned by InterfaceIids.OnSuccessEventData.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::InAppFeedback.EventData.OnSuccessEventData obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::InAppFeedback.EventData.OnSuccessEventData>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIids.OnSuccessEventData()), true);
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.EventData.OnSuccessEventData obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIids.OnSuccessEventData()), true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::InAppFeedback.EventData.OnSuccessEventData obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::InAppFeedback.EventData.OnSuccessEventData>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(global::InterfaceIIDs.OnSuccessEventData()), true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.EventData.OnSuccessEventData obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(global::InterfaceIIDs.OnSuccessEventData()), true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::InAppFeedback.EventData.OnSuccessEventData FromAbi(nint thisPtr) => global::ABI.Impl.InAppFeedback.EventData.OnSuccessEventData.FromAbi(thisPtr);
         /// <summary>
@@ -133,8 +133,8 @@ namespace ABI.InAppFeedback.Data
         /// Returns null for a null settings object. Otherwise it wraps the object for the interface
         /// IID from InterfaceIids.FeedbackInitData.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::InAppFeedback.Data.FeedbackInitData obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::InAppFeedback.Data.FeedbackInitData>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIids.FeedbackInitData()), true);
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.Data.FeedbackInitData obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIids.FeedbackInitData()), true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::InAppFeedback.Data.FeedbackInitData obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::InAppFeedback.Data.FeedbackInitData>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(global::InterfaceIIDs.FeedbackInitData()), true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.Data.FeedbackInitData obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(global::InterfaceIIDs.FeedbackInitData()), true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::InAppFeedback.Data.FeedbackInitData FromAbi(nint thisPtr) => global::ABI.Impl.InAppFeedback.Data.FeedbackInitData.FromAbi(thisPtr);
         /// <summary>
@@ -169,8 +169,8 @@ namespace ABI.InAppFeedback.Data
         /// Null gives null, and GetAbi turns that into IntPtr.Zero. A non-null colour object is
         /// wrapped for the IID from InterfaceIids.FeedbackThemeColor.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::InAppFeedback.Data.FeedbackThemeColor obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::InAppFeedback.Data.FeedbackThemeColor>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIids.FeedbackThemeColor()), true);
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.Data.FeedbackThemeColor obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIids.FeedbackThemeColor()), true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::InAppFeedback.Data.FeedbackThemeColor obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::InAppFeedback.Data.FeedbackThemeColor>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(global::InterfaceIIDs.FeedbackThemeColor()), true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.Data.FeedbackThemeColor obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(global::InterfaceIIDs.FeedbackThemeColor()), true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::InAppFeedback.Data.FeedbackThemeColor FromAbi(nint thisPtr) => global::ABI.Impl.InAppFeedback.Data.FeedbackThemeColor.FromAbi(thisPtr);
         /// <summary>

@@ -430,14 +430,14 @@ namespace ABI.InAppFeedback.UI.Events
     {
         /// <summary>
         /// A null input yields a null reference without touching the interface identity. Otherwise
-        /// the object is wrapped for IUnknownVftbl using the Guid built from cn.vj().
+        /// the object is wrapped for IUnknownVftbl using the Guid built from InterfaceIIDs.OnAttachDiagnosticsLogsEventArgs().
         /// </summary>
-        public static IObjectReference CreateMarshaler(global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs obj) => obj is not null ? MarshalInspectable<global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(cn.vj()), true) : null;
+        public static IObjectReference CreateMarshaler(global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs obj) => obj is not null ? MarshalInspectable<global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(global::InterfaceIIDs.OnAttachDiagnosticsLogsEventArgs()), true) : null;
         /// <summary>
         /// Unlike CreateMarshaler, this passes obj through without a null check. FromManaged below
         /// checks for null before calling it.
         /// </summary>
-        public static ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs obj) => MarshalInspectable<global::System.Object>.CreateMarshaler2(obj, new Guid(cn.vj()), true);
+        public static ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs obj) => MarshalInspectable<global::System.Object>.CreateMarshaler2(obj, new Guid(global::InterfaceIIDs.OnAttachDiagnosticsLogsEventArgs()), true);
         /// <summary>
         /// A null reference maps to IntPtr.Zero, so callers can pass the result of CreateMarshaler
         /// straight through.
