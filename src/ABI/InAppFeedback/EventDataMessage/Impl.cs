@@ -125,12 +125,12 @@ namespace ABI.InAppFeedback.EventDataMessage
         /// IObjectReference. Otherwise it wraps the object under the message's default interface
         /// identifier.
         /// </summary>
-        public static IObjectReference CreateMarshaler(global::InAppFeedback.EventDataMessage.OnAttachDiagnosticsLogsEventDataMessage obj) => obj is not null ? MarshalInspectable<global::InAppFeedback.EventDataMessage.OnAttachDiagnosticsLogsEventDataMessage>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, MarshalInterfaceHelper<global::InAppFeedback.EventDataMessage.OnAttachDiagnosticsLogsEventDataMessage>.GetDefaultIID(), true) : null;
+        public static IObjectReference CreateMarshaler(global::InAppFeedback.EventDataMessage.OnAttachDiagnosticsLogsEventDataMessage obj) => obj is not null ? MarshalInspectable<global::InAppFeedback.EventDataMessage.OnAttachDiagnosticsLogsEventDataMessage>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.Impl.InAppFeedback.EventDataMessage.OnAttachDiagnosticsLogsEventDataMessage.IID, true) : null;
         /// <summary>
         /// Builds an ObjectReferenceValue under the same default interface identifier. FromManaged
         /// and CreateMarshalerArray both go through this method.
         /// </summary>
-        public static ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.EventDataMessage.OnAttachDiagnosticsLogsEventDataMessage obj) => MarshalInspectable<object>.CreateMarshaler2(obj, MarshalInterfaceHelper<global::InAppFeedback.EventDataMessage.OnAttachDiagnosticsLogsEventDataMessage>.GetDefaultIID(), true);
+        public static ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.EventDataMessage.OnAttachDiagnosticsLogsEventDataMessage obj) => MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.Impl.InAppFeedback.EventDataMessage.OnAttachDiagnosticsLogsEventDataMessage.IID, true);
         /// <summary>
         /// Builds one marshaler per element through CreateMarshaler2. Pass the result to
         /// DisposeMarshalerArray afterwards so each element's reference is released.
@@ -258,8 +258,8 @@ namespace ABI.InAppFeedback.EventDataMessage
         /// <summary>
         /// A null message gives a null marshaler rather than an exception.
         /// </summary>
-        public static IObjectReference CreateMarshaler(global::InAppFeedback.EventDataMessage.OnCurrentPageChangedEventDataMessage obj) => obj is not null ? MarshalInspectable<global::InAppFeedback.EventDataMessage.OnCurrentPageChangedEventDataMessage>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, MarshalInterfaceHelper<global::InAppFeedback.EventDataMessage.OnCurrentPageChangedEventDataMessage>.GetDefaultIID(), true) : null;
-        public static ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.EventDataMessage.OnCurrentPageChangedEventDataMessage obj) => MarshalInspectable<object>.CreateMarshaler2(obj, MarshalInterfaceHelper<global::InAppFeedback.EventDataMessage.OnCurrentPageChangedEventDataMessage>.GetDefaultIID(), true);
+        public static IObjectReference CreateMarshaler(global::InAppFeedback.EventDataMessage.OnCurrentPageChangedEventDataMessage obj) => obj is not null ? MarshalInspectable<global::InAppFeedback.EventDataMessage.OnCurrentPageChangedEventDataMessage>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.Impl.InAppFeedback.EventDataMessage.OnCurrentPageChangedEventDataMessage.IID, true) : null;
+        public static ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.EventDataMessage.OnCurrentPageChangedEventDataMessage obj) => MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.Impl.InAppFeedback.EventDataMessage.OnCurrentPageChangedEventDataMessage.IID, true);
         /// <summary>
         /// Pair each array from this call with DisposeMarshalerArray, so the per-element references
         /// are released.

@@ -14,6 +14,7 @@ namespace ABI.Impl.InAppFeedback.EventDataMessage
     internal sealed class OnAttachDiagnosticsLogsEventDataMessage : global::ABI.Impl.InAppFeedback.IEventMessage, global::ABI.Impl.InAppFeedback.EventDataMessage.IOnAttachDiagnosticsLogsEventDataMessageClass
     {
         private readonly global::InAppFeedback.EventDataMessage.OnAttachDiagnosticsLogsEventDataMessage _comp;
+        internal static global::System.Guid IID => typeof(global::ABI.Impl.InAppFeedback.EventDataMessage.IOnAttachDiagnosticsLogsEventDataMessageClass).GUID;
 
         public OnAttachDiagnosticsLogsEventDataMessage(global::InAppFeedback.EventDataMessage.OnAttachDiagnosticsLogsEventDataMessage comp) => _comp = comp;
         public static implicit operator global::InAppFeedback.EventDataMessage.OnAttachDiagnosticsLogsEventDataMessage(OnAttachDiagnosticsLogsEventDataMessage comp) => comp._comp;

@@ -16,6 +16,7 @@ namespace ABI.Impl.InAppFeedback.EventDataMessage
         /// Component message that every property reads from and writes to.
         /// </summary>
         private readonly global::InAppFeedback.EventDataMessage.OnCurrentPageChangedEventDataMessage _comp;
+        internal static global::System.Guid IID => typeof(global::ABI.Impl.InAppFeedback.EventDataMessage.IOnCurrentPageChangedEventDataMessageClass).GUID;
 
         public OnCurrentPageChangedEventDataMessage(global::InAppFeedback.EventDataMessage.OnCurrentPageChangedEventDataMessage comp) => _comp = comp;
         public static implicit operator global::InAppFeedback.EventDataMessage.OnCurrentPageChangedEventDataMessage(OnCurrentPageChangedEventDataMessage comp) => comp._comp;

@@ -17,6 +17,7 @@ namespace ABI.Impl.InAppFeedback.EventDataMessage
         /// back here.
         /// </summary>
         private readonly global::InAppFeedback.EventDataMessage.OnDismissEventDataMessage _comp;
+        internal static global::System.Guid IID => typeof(global::ABI.Impl.InAppFeedback.EventDataMessage.IOnDismissEventDataMessageClass).GUID;
 
         public OnDismissEventDataMessage(global::InAppFeedback.EventDataMessage.OnDismissEventDataMessage comp) => _comp = comp;
         public static implicit operator global::InAppFeedback.EventDataMessage.OnDismissEventDataMessage(OnDismissEventDataMessage comp) => comp._comp;

@@ -13,6 +13,7 @@ namespace ABI.Impl.InAppFeedback.EventDataMessage
     internal sealed class OnErrorEventDataMessage : global::ABI.Impl.InAppFeedback.IEventMessage, global::ABI.Impl.InAppFeedback.EventDataMessage.IOnErrorEventDataMessageClass
     {
         private readonly global::InAppFeedback.EventDataMessage.OnErrorEventDataMessage _comp;
+        internal static global::System.Guid IID => typeof(global::ABI.Impl.InAppFeedback.EventDataMessage.IOnErrorEventDataMessageClass).GUID;
 
         /// <summary>
         /// Wraps the component as given; every later property call goes to this object.

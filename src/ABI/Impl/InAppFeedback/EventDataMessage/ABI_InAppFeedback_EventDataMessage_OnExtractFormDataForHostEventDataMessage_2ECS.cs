@@ -17,6 +17,7 @@ namespace ABI.Impl.InAppFeedback.EventDataMessage
         /// message after construction.
         /// </summary>
         private readonly global::InAppFeedback.EventDataMessage.OnExtractFormDataForHostEventDataMessage _comp;
+        internal static global::System.Guid IID => typeof(global::ABI.Impl.InAppFeedback.EventDataMessage.IOnExtractFormDataForHostEventDataMessageClass).GUID;
 
         public OnExtractFormDataForHostEventDataMessage(global::InAppFeedback.EventDataMessage.OnExtractFormDataForHostEventDataMessage comp) => _comp = comp;
         public static implicit operator global::InAppFeedback.EventDataMessage.OnExtractFormDataForHostEventDataMessage(OnExtractFormDataForHostEventDataMessage comp) => comp._comp;

@@ -511,4 +511,9 @@ namespace ABI.InAppFeedback.Data.SignalData
             return 0;
         }
     }
+
+    public partial struct OnFeedbackHostAppThemeChanged
+    {
+        internal static global::System.Guid IID => typeof(global::ABI.Impl.InAppFeedback.Data.SignalData.IOnFeedbackHostAppThemeChangedClass).GUID;
+    }
 }

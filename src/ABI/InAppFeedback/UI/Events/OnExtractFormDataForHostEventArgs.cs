@@ -8,8 +8,8 @@ namespace ABI.InAppFeedback.UI.Events
 #endif
     struct OnExtractFormDataForHostEventArgs
     {
-        public static global::WinRT.IObjectReference CreateMarshaler(global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs.IID_Abi) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs.IID_Abi);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, typeof(global::ABI.Impl.InAppFeedback.UI.Events.IOnExtractFormDataForHostEventArgsClass).GUID) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, typeof(global::ABI.Impl.InAppFeedback.UI.Events.IOnExtractFormDataForHostEventArgsClass).GUID);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? default : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
 
         public static global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs FromAbi(nint thisPtr) => global::ABI.Impl.InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs.FromAbi(thisPtr);

@@ -8,8 +8,8 @@ namespace ABI.InAppFeedback.UI.Events
 #endif
     struct OnSendScreenshotRequestedEventArgs
     {
-        public static global::WinRT.IObjectReference CreateMarshaler(global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs.IID_Abi) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs.IID_Abi);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, typeof(global::ABI.Impl.InAppFeedback.UI.Events.IOnSendScreenshotRequestedEventArgsClass).GUID) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, typeof(global::ABI.Impl.InAppFeedback.UI.Events.IOnSendScreenshotRequestedEventArgsClass).GUID);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? default : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
 
         public static global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs FromAbi(nint thisPtr) => global::ABI.Impl.InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs.FromAbi(thisPtr);
