@@ -13,7 +13,7 @@ namespace WinRT
     public class EventSource<TDelegate> : global::ABI.WinRT.Interop.EventSource<TDelegate>
         where TDelegate : class, MulticastDelegate
     {
-        private readonly Func<TDelegate, IObjectReference>? _createMarshaler;
+        private readonly Func<IntPtr, TDelegate, IntPtr>? _getNativeDelegate;
 
         public EventSource(IObjectReference obj, int index)
             : base(obj, index)
@@ -22,13 +22,15 @@ namespace WinRT
 
         /// <summary>
         /// The form the event tables under src/ABI call: the native event's add method is the first
-        /// slot after IInspectable's six, and the handler is marshaled by the given function.
+        /// slot after IInspectable's six, and getNativeDelegate gives the native pointer of a
+        /// handler. The args marshalers are not needed here: the handler's own wrapper converts
+        /// the args when the native event calls it.
         /// </summary>
         public EventSource(IObjectReference obj, Func<IntPtr, TDelegate, IntPtr> getNativeDelegate,
-            Func<TDelegate, IObjectReference> createMarshaler, Func<IObjectReference, IntPtr> getAbi, Func<IntPtr, object> fromAbi)
+            Func<object, IObjectReference> createMarshaler, Func<IObjectReference, IntPtr> getAbi, Func<IntPtr, object> fromAbi)
             : base(obj, 6)
         {
-            _createMarshaler = createMarshaler;
+            _getNativeDelegate = getNativeDelegate;
         }
 
         protected EventSource()
@@ -42,8 +44,11 @@ namespace WinRT
 
         public (Action<TDelegate>, Action<TDelegate>) EventActions => (Subscribe, Unsubscribe);
 
-        protected override ObjectReferenceValue CreateMarshaler(TDelegate del) =>
-            new ObjectReferenceValue(_createMarshaler!(del).GetRef());
+        protected override ObjectReferenceValue CreateMarshaler(TDelegate del)
+        {
+            IntPtr handler = _getNativeDelegate!(_obj.ThisPtr, del);
+            return ObjectReferenceValue.Attach(ref handler);
+        }
 
         protected sealed override EventSourceState<TDelegate> CreateEventSourceState() => CreateEventState();
 

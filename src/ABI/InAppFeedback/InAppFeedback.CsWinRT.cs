@@ -258,6 +258,37 @@ namespace ABI.InAppFeedback
     public static partial class IEventMessageMethods
     {
         internal static global::System.Guid IID { get; }
+
+        public static unsafe string get_Event(global::WinRT.IObjectReference _obj)
+        {
+            nint __retval = default;
+            try
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)thisPtr)[7](thisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe void set_Event(global::WinRT.IObjectReference _obj, string value)
+        {
+            nint __value = global::WinRT.MarshalString.FromManaged(value);
+            try
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)thisPtr)[6](thisPtr, __value));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__value);
+            }
+        }
     }
 }
 
@@ -384,6 +415,22 @@ namespace ABI.InAppFeedback
         /// alongside the IInAppFeedbackViewMethods calls used by Reload and Close below.
         /// </summary>
         internal static global::System.Guid IID { get; } = typeof(IInAppFeedbackView).GUID;
+
+        public static nint AbiToProjectionVftablePtr => IInAppFeedbackView.AbiToProjectionVftablePtr;
+
+        public static unsafe void Reload(global::WinRT.IObjectReference _obj)
+        {
+            var thisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)thisPtr)[6](thisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void Close(global::WinRT.IObjectReference _obj)
+        {
+            var thisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)thisPtr)[7](thisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 }
 

@@ -285,4 +285,55 @@ namespace ABI.InAppFeedback.EventData
             return 0;
         }
     }
+
+    partial interface IOnAttachDiagnosticsLogsEventDataClass
+    {
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_DiagnosticsUploadId_0(nint thisPtr, nint* __return_value__)
+        {
+            try
+            {
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.EventData.IOnAttachDiagnosticsLogsEventDataClass>(thisPtr).DiagnosticsUploadId);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_DiagnosticsEndpoint_1(nint thisPtr, nint* __return_value__)
+        {
+            try
+            {
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.EventData.IOnAttachDiagnosticsLogsEventDataClass>(thisPtr).DiagnosticsEndpoint);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+
+    partial interface IOnAttachDiagnosticsLogsEventDataFactory
+    {
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateOnAttachDiagnosticsLogsEventData_0(nint thisPtr, nint diagnosticsUploadId, nint diagnosticsEndpoint, nint* __return_value__)
+        {
+            try
+            {
+                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.EventData.OnAttachDiagnosticsLogsEventData>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.EventData.IOnAttachDiagnosticsLogsEventDataFactory>(thisPtr).CreateOnAttachDiagnosticsLogsEventData(global::WinRT.MarshalString.FromAbi(diagnosticsUploadId), global::WinRT.MarshalString.FromAbi(diagnosticsEndpoint)));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
 }

@@ -50,5 +50,21 @@ namespace ABI.InAppFeedback.LookupValues
     public static class IPropertyDefinitionMethods
     {
         internal static global::System.Guid IID { get; }
+
+        public static unsafe string get_Name(global::WinRT.IObjectReference _obj)
+        {
+            nint __retval = default;
+            try
+            {
+                var thisPtr = _obj.ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)thisPtr)[6](thisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 }

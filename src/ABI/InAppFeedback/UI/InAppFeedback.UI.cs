@@ -53,7 +53,7 @@ namespace ABI.InAppFeedback.UI {
             // value (the prior field value) is discarded. For example, threads A and B both see
             // null and each build a table. A's swap installs T1, B's swap finds T1 already there
             // and leaves it, and B's own table is simply left for garbage collection.
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _OnLoadCompleted_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, object>>>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _OnLoadCompleted_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, object>>>(), null);
             // Returns the field rather than the table built in this call, so the thread that lost
             // the race also gets T1 and both threads share one table.
             return _OnLoadCompleted_;
@@ -75,15 +75,14 @@ namespace ABI.InAppFeedback.UI {
             // GetValue runs the factory only when _thisObj has no entry yet. Later calls return
             // the stored source even if they pass a different _obj, so the reference captured
             // first stays in use for that key. A null _thisObj makes ConditionalWeakTable throw
-            // ArgumentNullException. The first lambda wraps nativeDelegate in a COM callable
-            // wrapper and returns AbiToProjection from its ITypedEventHandler vtable. The other
-            // three go through MarshalInterfaceHelper<object> to create a marshaler, read an ABI
-            // pointer and convert an ABI value back.
+            // ArgumentNullException. The first lambda wraps the handler in a COM callable wrapper
+            // and returns its native TypedEventHandler pointer. The other three create a marshaler
+            // for the args, read an ABI pointer and convert an ABI value back.
             return _OnLoadCompleted.GetValue(_thisObj, (key) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, object>>(_obj,
-                ((abi, nativeDelegate) => ComWrappersSupport.CreateCCWForObject(nativeDelegate).As<Windows.Foundation.ITypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, object>.Vftbl>().AbiToProjection),
-                ((value) => MarshalInterfaceHelper<object>.CreateMarshaler(value)),
+                ((abi, nativeDelegate) => global::ABI.Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, object>.FromManaged(nativeDelegate)),
+                ((value) => MarshalInspectable<object>.CreateMarshaler(value)),
                 ((value) => MarshalInterfaceHelper<object>.GetAbi(value)),
-                ((value) => MarshalInterfaceHelper<object>.FromAbi(value))
+                ((value) => MarshalInspectable<object>.FromAbi(value))
                 )).EventActions;
         }
         /// <summary>
@@ -95,7 +94,7 @@ namespace ABI.InAppFeedback.UI {
         {
             // Same compare-and-swap as for load-completed: the field goes from null to a table at
             // most once, and every later caller sees that same table.
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _OnError_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnErrorEventArgs>>>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _OnError_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnErrorEventArgs>>>(), null);
             // Reading the field here, not the local table, gives racing callers the single winning
             // table.
             return _OnError_;
@@ -112,14 +111,12 @@ namespace ABI.InAppFeedback.UI {
         /// </summary>
         public static (global::System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnErrorEventArgs>>, global::System.Action<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnErrorEventArgs>>) Get_OnError(global::WinRT.IObjectReference _obj, object _thisObj)
         {
-            // The vtable type argument names the ABI-namespace form of OnErrorEventArgs, while the
-            // three marshal lambdas use the projected form. Every event here with a concrete args
-            // type follows that same split.
+            // Every event here with a concrete args type follows this same shape.
             return _OnError.GetValue(_thisObj, (key) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnErrorEventArgs>>(_obj,
-                ((abi, nativeDelegate) => ComWrappersSupport.CreateCCWForObject(nativeDelegate).As<Windows.Foundation.ITypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, ABI.InAppFeedback.UI.Events.OnErrorEventArgs>.Vftbl>().AbiToProjection),
-                ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnErrorEventArgs>.CreateMarshaler((value))),
+                ((abi, nativeDelegate) => global::ABI.Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnErrorEventArgs>.FromManaged(nativeDelegate)),
+                ((value) => MarshalInspectable<object>.CreateMarshaler((value))),
                 ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnErrorEventArgs>.GetAbi(value)),
-                ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnErrorEventArgs>.FromAbi(value))
+                ((value) => MarshalInspectable<global::InAppFeedback.UI.Events.OnErrorEventArgs>.FromAbi(value))
                 )).EventActions;
         }
         /// <summary>
@@ -132,7 +129,7 @@ namespace ABI.InAppFeedback.UI {
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs>>> MakeOnSendScreenshotRequestedTable()
         {
             // Installs the screenshot table only if no other thread has installed one.
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _OnSendScreenshotRequested_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs>>>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _OnSendScreenshotRequested_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs>>>(), null);
             return _OnSendScreenshotRequested_;
         }
         /// <summary>
@@ -149,10 +146,10 @@ namespace ABI.InAppFeedback.UI {
             // On a miss the factory builds an EventSource tied to _obj. The three marshal lambdas
             // convert between OnSendScreenshotRequestedEventArgs objects and their ABI pointers.
             return _OnSendScreenshotRequested.GetValue(_thisObj, (key) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs>>(_obj,
-                ((abi, nativeDelegate) => ComWrappersSupport.CreateCCWForObject(nativeDelegate).As<Windows.Foundation.ITypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, ABI.InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs>.Vftbl>().AbiToProjection),
-                ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs>.CreateMarshaler((value))),
+                ((abi, nativeDelegate) => global::ABI.Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs>.FromManaged(nativeDelegate)),
+                ((value) => MarshalInspectable<object>.CreateMarshaler((value))),
                 ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs>.GetAbi(value)),
-                ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs>.FromAbi(value))
+                ((value) => MarshalInspectable<global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs>.FromAbi(value))
                 )).EventActions;
         }
         /// <summary>
@@ -165,7 +162,7 @@ namespace ABI.InAppFeedback.UI {
         {
             // Only a thread that finds the log field still null replaces it; a non-null table is
             // never overwritten.
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _OnAttachDiagnosticsLogs_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs>>>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _OnAttachDiagnosticsLogs_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs>>>(), null);
             return _OnAttachDiagnosticsLogs_;
         }
         /// <summary>
@@ -182,10 +179,10 @@ namespace ABI.InAppFeedback.UI {
             // The factory runs at most once per stored key, and its EventSource marshals
             // OnAttachDiagnosticsLogsEventArgs through the three helper lambdas.
             return _OnAttachDiagnosticsLogs.GetValue(_thisObj, (key) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs>>(_obj,
-                ((abi, nativeDelegate) => ComWrappersSupport.CreateCCWForObject(nativeDelegate).As<Windows.Foundation.ITypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, ABI.InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs>.Vftbl>().AbiToProjection),
-                ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs>.CreateMarshaler((value))),
+                ((abi, nativeDelegate) => global::ABI.Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs>.FromManaged(nativeDelegate)),
+                ((value) => MarshalInspectable<object>.CreateMarshaler((value))),
                 ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs>.GetAbi(value)),
-                ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs>.FromAbi(value))
+                ((value) => MarshalInspectable<global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs>.FromAbi(value))
                 )).EventActions;
         }
         /// <summary>
@@ -198,7 +195,7 @@ namespace ABI.InAppFeedback.UI {
         {
             // A race on this field is resolved on its own and does not depend on the other eleven
             // fields.
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _OnSubmitButtonStateChanged_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSubmitButtonStateChangedEventArgs>>>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _OnSubmitButtonStateChanged_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSubmitButtonStateChangedEventArgs>>>(), null);
             return _OnSubmitButtonStateChanged_;
         }
         /// <summary>
@@ -214,10 +211,10 @@ namespace ABI.InAppFeedback.UI {
             // The EventSource is keyed by _thisObj but built on _obj. Passing a different pair
             // later for the same _thisObj still returns this first source.
             return _OnSubmitButtonStateChanged.GetValue(_thisObj, (key) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSubmitButtonStateChangedEventArgs>>(_obj,
-                ((abi, nativeDelegate) => ComWrappersSupport.CreateCCWForObject(nativeDelegate).As<Windows.Foundation.ITypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, ABI.InAppFeedback.UI.Events.OnSubmitButtonStateChangedEventArgs>.Vftbl>().AbiToProjection),
-                ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnSubmitButtonStateChangedEventArgs>.CreateMarshaler((value))),
+                ((abi, nativeDelegate) => global::ABI.Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSubmitButtonStateChangedEventArgs>.FromManaged(nativeDelegate)),
+                ((value) => MarshalInspectable<object>.CreateMarshaler((value))),
                 ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnSubmitButtonStateChangedEventArgs>.GetAbi(value)),
-                ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnSubmitButtonStateChangedEventArgs>.FromAbi(value))
+                ((value) => MarshalInspectable<global::InAppFeedback.UI.Events.OnSubmitButtonStateChangedEventArgs>.FromAbi(value))
                 )).EventActions;
         }
         /// <summary>
@@ -229,7 +226,7 @@ namespace ABI.InAppFeedback.UI {
         {
             // Publishes the context-data table at most once; the result of the swap is ignored,
             // and the next line reads the field instead.
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _OnContextDataRequested_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnContextDataRequestedEventArgs>>>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _OnContextDataRequested_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnContextDataRequestedEventArgs>>>(), null);
             return _OnContextDataRequested_;
         }
         /// <summary>
@@ -246,10 +243,10 @@ namespace ABI.InAppFeedback.UI {
             // OnContextDataRequestedEventArgs, and the vtable lookup uses the ABI form of the same
             // name.
             return _OnContextDataRequested.GetValue(_thisObj, (key) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnContextDataRequestedEventArgs>>(_obj,
-                ((abi, nativeDelegate) => ComWrappersSupport.CreateCCWForObject(nativeDelegate).As<Windows.Foundation.ITypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, ABI.InAppFeedback.UI.Events.OnContextDataRequestedEventArgs>.Vftbl>().AbiToProjection),
-                ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnContextDataRequestedEventArgs>.CreateMarshaler((value))),
+                ((abi, nativeDelegate) => global::ABI.Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnContextDataRequestedEventArgs>.FromManaged(nativeDelegate)),
+                ((value) => MarshalInspectable<object>.CreateMarshaler((value))),
                 ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnContextDataRequestedEventArgs>.GetAbi(value)),
-                ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnContextDataRequestedEventArgs>.FromAbi(value))
+                ((value) => MarshalInspectable<global::InAppFeedback.UI.Events.OnContextDataRequestedEventArgs>.FromAbi(value))
                 )).EventActions;
         }
         /// <summary>
@@ -261,7 +258,7 @@ namespace ABI.InAppFeedback.UI {
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnDismissEventArgs>>> MakeOnDismissFeedbackWithResultTable()
         {
             // Same single-publication swap, applied to the dismiss table.
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _OnDismissFeedbackWithResult_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnDismissEventArgs>>>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _OnDismissFeedbackWithResult_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnDismissEventArgs>>>(), null);
             return _OnDismissFeedbackWithResult_;
         }
         /// <summary>
@@ -277,10 +274,10 @@ namespace ABI.InAppFeedback.UI {
             // Builds the dismiss EventSource on first lookup. The marshal lambdas use
             // OnDismissEventArgs, matching the handler type rather than the member names.
             return _OnDismissFeedbackWithResult.GetValue(_thisObj, (key) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnDismissEventArgs>>(_obj,
-                ((abi, nativeDelegate) => ComWrappersSupport.CreateCCWForObject(nativeDelegate).As<Windows.Foundation.ITypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, ABI.InAppFeedback.UI.Events.OnDismissEventArgs>.Vftbl>().AbiToProjection),
-                ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnDismissEventArgs>.CreateMarshaler((value))),
+                ((abi, nativeDelegate) => global::ABI.Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnDismissEventArgs>.FromManaged(nativeDelegate)),
+                ((value) => MarshalInspectable<object>.CreateMarshaler((value))),
                 ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnDismissEventArgs>.GetAbi(value)),
-                ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnDismissEventArgs>.FromAbi(value))
+                ((value) => MarshalInspectable<global::InAppFeedback.UI.Events.OnDismissEventArgs>.FromAbi(value))
                 )).EventActions;
         }
         /// <summary>
@@ -291,7 +288,7 @@ namespace ABI.InAppFeedback.UI {
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnCurrentPageChangedEventArgs>>> MakeOnCurrentPageChangedTable()
         {
             // Installs the page-change table only if the field is still null.
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _OnCurrentPageChanged_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnCurrentPageChangedEventArgs>>>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _OnCurrentPageChanged_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnCurrentPageChangedEventArgs>>>(), null);
             return _OnCurrentPageChanged_;
         }
         /// <summary>
@@ -307,10 +304,10 @@ namespace ABI.InAppFeedback.UI {
             // The first lookup for _thisObj creates the source; every later lookup returns it
             // unchanged.
             return _OnCurrentPageChanged.GetValue(_thisObj, (key) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnCurrentPageChangedEventArgs>>(_obj,
-                ((abi, nativeDelegate) => ComWrappersSupport.CreateCCWForObject(nativeDelegate).As<Windows.Foundation.ITypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, ABI.InAppFeedback.UI.Events.OnCurrentPageChangedEventArgs>.Vftbl>().AbiToProjection),
-                ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnCurrentPageChangedEventArgs>.CreateMarshaler((value))),
+                ((abi, nativeDelegate) => global::ABI.Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnCurrentPageChangedEventArgs>.FromManaged(nativeDelegate)),
+                ((value) => MarshalInspectable<object>.CreateMarshaler((value))),
                 ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnCurrentPageChangedEventArgs>.GetAbi(value)),
-                ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnCurrentPageChangedEventArgs>.FromAbi(value))
+                ((value) => MarshalInspectable<global::InAppFeedback.UI.Events.OnCurrentPageChangedEventArgs>.FromAbi(value))
                 )).EventActions;
         }
         /// <summary>
@@ -320,7 +317,7 @@ namespace ABI.InAppFeedback.UI {
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSetTitleEventArgs>>> MakeOnSetTitleTable()
         {
             // Compare-and-swap that leaves any existing title table in place.
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _OnSetTitle_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSetTitleEventArgs>>>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _OnSetTitle_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSetTitleEventArgs>>>(), null);
             return _OnSetTitle_;
         }
         /// <summary>
@@ -336,10 +333,10 @@ namespace ABI.InAppFeedback.UI {
             // Builds the title EventSource on _obj. Its marshal lambdas use OnSetTitleEventArgs,
             // and the vtable lookup uses the ABI type of the same name.
             return _OnSetTitle.GetValue(_thisObj, (key) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSetTitleEventArgs>>(_obj,
-                ((abi, nativeDelegate) => ComWrappersSupport.CreateCCWForObject(nativeDelegate).As<Windows.Foundation.ITypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, ABI.InAppFeedback.UI.Events.OnSetTitleEventArgs>.Vftbl>().AbiToProjection),
-                ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnSetTitleEventArgs>.CreateMarshaler((value))),
+                ((abi, nativeDelegate) => global::ABI.Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSetTitleEventArgs>.FromManaged(nativeDelegate)),
+                ((value) => MarshalInspectable<object>.CreateMarshaler((value))),
                 ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnSetTitleEventArgs>.GetAbi(value)),
-                ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnSetTitleEventArgs>.FromAbi(value))
+                ((value) => MarshalInspectable<global::InAppFeedback.UI.Events.OnSetTitleEventArgs>.FromAbi(value))
                 )).EventActions;
         }
         /// <summary>
@@ -350,7 +347,7 @@ namespace ABI.InAppFeedback.UI {
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>>> MakeOnExtractFeedbackDataForHostTable()
         {
             // Publishes the extract table at most once across threads.
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _OnExtractFeedbackDataForHost_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>>>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _OnExtractFeedbackDataForHost_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>>>(), null);
             return _OnExtractFeedbackDataForHost_;
         }
         /// <summary>
@@ -366,10 +363,10 @@ namespace ABI.InAppFeedback.UI {
             // The marshal lambdas convert OnExtractFormDataForHostEventArgs values. The
             // EventSource is created only when _thisObj has no entry.
             return _OnExtractFeedbackDataForHost.GetValue(_thisObj, (key) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>>(_obj,
-                ((abi, nativeDelegate) => ComWrappersSupport.CreateCCWForObject(nativeDelegate).As<Windows.Foundation.ITypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, ABI.InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>.Vftbl>().AbiToProjection),
-                ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>.CreateMarshaler((value))),
+                ((abi, nativeDelegate) => global::ABI.Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>.FromManaged(nativeDelegate)),
+                ((value) => MarshalInspectable<object>.CreateMarshaler((value))),
                 ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>.GetAbi(value)),
-                ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>.FromAbi(value))
+                ((value) => MarshalInspectable<global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>.FromAbi(value))
                 )).EventActions;
         }
         /// <summary>
@@ -380,7 +377,7 @@ namespace ABI.InAppFeedback.UI {
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSuccessEventArgs>>> MakeOnSuccessFeedbackSubmissionTable()
         {
             // Installs the success table only if no other thread has installed one.
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _OnSuccessFeedbackSubmission_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSuccessEventArgs>>>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _OnSuccessFeedbackSubmission_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSuccessEventArgs>>>(), null);
             return _OnSuccessFeedbackSubmission_;
         }
         /// <summary>
@@ -396,10 +393,10 @@ namespace ABI.InAppFeedback.UI {
             // Builds the success EventSource on first lookup and marshals OnSuccessEventArgs
             // through MarshalInterfaceHelper.
             return _OnSuccessFeedbackSubmission.GetValue(_thisObj, (key) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSuccessEventArgs>>(_obj,
-                ((abi, nativeDelegate) => ComWrappersSupport.CreateCCWForObject(nativeDelegate).As<Windows.Foundation.ITypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, ABI.InAppFeedback.UI.Events.OnSuccessEventArgs>.Vftbl>().AbiToProjection),
-                ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnSuccessEventArgs>.CreateMarshaler((value))),
+                ((abi, nativeDelegate) => global::ABI.Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnSuccessEventArgs>.FromManaged(nativeDelegate)),
+                ((value) => MarshalInspectable<object>.CreateMarshaler((value))),
                 ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnSuccessEventArgs>.GetAbi(value)),
-                ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnSuccessEventArgs>.FromAbi(value))
+                ((value) => MarshalInspectable<global::InAppFeedback.UI.Events.OnSuccessEventArgs>.FromAbi(value))
                 )).EventActions;
         }
         /// <summary>
@@ -411,7 +408,7 @@ namespace ABI.InAppFeedback.UI {
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnInitializationCompleteEventArgs>>> MakeOnInitializationCompleteTable()
         {
             // Swap that publishes the initialization table at most once.
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _OnInitializationComplete_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnInitializationCompleteEventArgs>>>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _OnInitializationComplete_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<global::System.Object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnInitializationCompleteEventArgs>>>(), null);
             return _OnInitializationComplete_;
         }
         /// <summary>
@@ -427,10 +424,10 @@ namespace ABI.InAppFeedback.UI {
             // As with every event here, the factory runs only for a key not yet stored, and the
             // returned actions belong to the EventSource kept for _thisObj.
             return _OnInitializationComplete.GetValue(_thisObj, (key) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnInitializationCompleteEventArgs>>(_obj,
-                ((abi, nativeDelegate) => ComWrappersSupport.CreateCCWForObject(nativeDelegate).As<Windows.Foundation.ITypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, ABI.InAppFeedback.UI.Events.OnInitializationCompleteEventArgs>.Vftbl>().AbiToProjection),
-                ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnInitializationCompleteEventArgs>.CreateMarshaler((value))),
+                ((abi, nativeDelegate) => global::ABI.Windows.Foundation.TypedEventHandler<global::InAppFeedback.UI.InAppFeedbackView, global::InAppFeedback.UI.Events.OnInitializationCompleteEventArgs>.FromManaged(nativeDelegate)),
+                ((value) => MarshalInspectable<object>.CreateMarshaler((value))),
                 ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnInitializationCompleteEventArgs>.GetAbi(value)),
-                ((value) => MarshalInterfaceHelper<global::InAppFeedback.UI.Events.OnInitializationCompleteEventArgs>.FromAbi(value))
+                ((value) => MarshalInspectable<global::InAppFeedback.UI.Events.OnInitializationCompleteEventArgs>.FromAbi(value))
                 )).EventActions;
         }
     }
