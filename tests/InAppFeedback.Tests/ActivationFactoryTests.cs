@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.InteropServices;
+using Xunit;
+
+namespace InAppFeedback.Tests;
+
+public class ActivationFactoryTests
+{
+    [Fact]
+    public void UnknownOrMiscasedRuntimeClassNamesGetNoFactory()
+    {
+        Assert.Equal(IntPtr.Zero, WinRT.Module.GetActivationFactory("InAppFeedback.Unknown"));
+        Assert.Equal(IntPtr.Zero, WinRT.Module.GetActivationFactory("inappfeedback.urloptions"));
+    }
+
+    [Fact]
+    public unsafe void ActivatedUrlOptionsAnswersThroughItsClassInterface()
+    {
+        IntPtr factory = WinRT.Module.GetActivationFactory("InAppFeedback.UrlOptions");
+        Assert.NotEqual(IntPtr.Zero, factory);
+        IntPtr instance;
+        Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)(*(void***)factory)[6])(factory, &instance));
+        Marshal.Release(factory);
+
+        Guid iid = new("469B7F49-F8AE-5BE8-8745-5DE0D1814EC9");
+        Assert.Equal(0, Marshal.QueryInterface(instance, in iid, out IntPtr urlOptions));
+        Marshal.Release(instance);
+        byte isProduction;
+        Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>)(*(void***)urlOptions)[6])(urlOptions, 1));
+        Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(void***)urlOptions)[7])(urlOptions, &isProduction));
+        Marshal.Release(urlOptions);
+        Assert.Equal(1, isProduction);
+    }
+}
