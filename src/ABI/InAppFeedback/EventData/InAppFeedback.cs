@@ -4,7 +4,7 @@
  * and the theme colour. Each struct has only static methods, grouped into routes. The marshaler
  * route goes CreateMarshaler or CreateMarshaler2, then GetAbi, then DisposeMarshaler. The
  * owned-pointer route goes FromManaged, then DisposeAbi. Arrays have the same two routes. Outgoing
- * calls tag the object with its interface IID from InterfaceIids, and incoming pointers go to the
+ * calls tag the object with its interface IID from InterfaceIIDs, and incoming pointers go to the
  * ABI.Impl type of the same name through FromAbi, so each create call should be matched by its own
  * dispose call.
  */
@@ -19,7 +19,7 @@ namespace ABI.InAppFeedback.EventData
     {
         /// <summary>
         /// A null object gives a null marshaler, which GetAbi turns into IntPtr.Zero. Otherwise obj
-        /// is wrapped in an IObjectReference queried for the interface IID from InterfaceIids. Keep
+        /// is wrapped in an IObjectReference queried for the interface IID from InterfaceIIDs. Keep
         /// that reference alive while its pointer is in use, and release it with DisposeMarshaler.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::InAppFeedback.EventData.OnSubmitButtonStateChangedEventData obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::InAppFeedback.EventData.OnSubmitButtonStateChangedEventData>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(global::InterfaceIIDs.OnSubmitButtonStateChangedEventData()), true);
@@ -94,7 +94,7 @@ namespace ABI.InAppFeedback.EventData
     {
         /// <summary>
         /// A null object still maps to a null marshaler. Non-null objects are queried for the IID
-        /// returned by InterfaceIids.OnSuccessEventData.
+        /// returned by InterfaceIIDs.OnSuccessEventData.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::InAppFeedback.EventData.OnSuccessEventData obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::InAppFeedback.EventData.OnSuccessEventData>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(global::InterfaceIIDs.OnSuccessEventData()), true);
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.EventData.OnSuccessEventData obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(global::InterfaceIIDs.OnSuccessEventData()), true);
@@ -131,7 +131,7 @@ namespace ABI.InAppFeedback.Data
     {
         /// <summary>
         /// Returns null for a null settings object. Otherwise it wraps the object for the interface
-        /// IID from InterfaceIids.FeedbackInitData.
+        /// IID from InterfaceIIDs.FeedbackInitData.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::InAppFeedback.Data.FeedbackInitData obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::InAppFeedback.Data.FeedbackInitData>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(global::InterfaceIIDs.FeedbackInitData()), true);
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.Data.FeedbackInitData obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(global::InterfaceIIDs.FeedbackInitData()), true);
@@ -167,7 +167,7 @@ namespace ABI.InAppFeedback.Data
     {
         /// <summary>
         /// Null gives null, and GetAbi turns that into IntPtr.Zero. A non-null colour object is
-        /// wrapped for the IID from InterfaceIids.FeedbackThemeColor.
+        /// wrapped for the IID from InterfaceIIDs.FeedbackThemeColor.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::InAppFeedback.Data.FeedbackThemeColor obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::InAppFeedback.Data.FeedbackThemeColor>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(global::InterfaceIIDs.FeedbackThemeColor()), true);
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.Data.FeedbackThemeColor obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(global::InterfaceIIDs.FeedbackThemeColor()), true);

@@ -76,7 +76,7 @@ namespace ABI.InAppFeedback.Data.SignalData
     public struct ContextDataFile
     {
         /// <summary>
-        /// Keyed to the ContextDataFile interface ID from GuidStrings; a null file yields a null
+        /// Keyed to the ContextDataFile interface ID from InterfaceIIDs; a null file yields a null
         /// marshaler.
         /// </summary>
         public static IObjectReference CreateMarshaler(global::InAppFeedback.Data.SignalData.ContextDataFile obj) => obj is not null ? global::WinRT.MarshalInspectable<global::InAppFeedback.Data.SignalData.ContextDataFile>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(global::InterfaceIIDs.ContextDataFile()), true) : null;
@@ -129,7 +129,7 @@ namespace ABI.InAppFeedback.Data.SignalData
     {
         /// <summary>
         /// Keyed to the DiagnosticsUploadStatus interface ID; CreateMarshaler and CreateMarshaler2
-        /// each construct a new Guid from GuidStrings on every call.
+        /// each construct a new Guid from InterfaceIIDs on every call.
         /// </summary>
         public static IObjectReference CreateMarshaler(global::InAppFeedback.Data.SignalData.DiagnosticsUploadStatus obj) => obj is not null ? global::WinRT.MarshalInspectable<global::InAppFeedback.Data.SignalData.DiagnosticsUploadStatus>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(global::InterfaceIIDs.DiagnosticsUploadStatus()), true) : null;
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::InAppFeedback.Data.SignalData.DiagnosticsUploadStatus obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(global::InterfaceIIDs.DiagnosticsUploadStatus()), true);
