@@ -13,8 +13,8 @@ public class ActivationFactoryTests
         Assert.Equal(IntPtr.Zero, WinRT.Module.GetActivationFactory("inappfeedback.urloptions"));
     }
 
-    [Fact]
-    public unsafe void ActivatedUrlOptionsAnswersThroughItsClassInterface()
+    /// <summary>An instance activated through the UrlOptions factory, as its IUrlOptionsClass pointer.</summary>
+    private static unsafe IntPtr ActivatedUrlOptions()
     {
         IntPtr factory = WinRT.Module.GetActivationFactory("InAppFeedback.UrlOptions");
         Assert.NotEqual(IntPtr.Zero, factory);
@@ -25,10 +25,30 @@ public class ActivationFactoryTests
         Guid iid = new("469B7F49-F8AE-5BE8-8745-5DE0D1814EC9");
         Assert.Equal(0, Marshal.QueryInterface(instance, in iid, out IntPtr urlOptions));
         Marshal.Release(instance);
+        return urlOptions;
+    }
+
+    [Fact]
+    public unsafe void ActivatedUrlOptionsAnswersThroughItsClassInterface()
+    {
+        IntPtr urlOptions = ActivatedUrlOptions();
         byte isProduction;
         Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>)(*(void***)urlOptions)[6])(urlOptions, 1));
         Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)(*(void***)urlOptions)[7])(urlOptions, &isProduction));
         Marshal.Release(urlOptions);
         Assert.Equal(1, isProduction);
+    }
+
+    [Fact]
+    public unsafe void UrlOptionsGivesBackThePutTheme()
+    {
+        IntPtr urlOptions = ActivatedUrlOptions();
+        IntPtr theme = WinRT.MarshalInspectable<LookupValues.Theme>.FromManaged(LookupValues.Themes.WindowsDark), read;
+        Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)(*(void***)urlOptions)[8])(urlOptions, theme));
+        Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)(*(void***)urlOptions)[9])(urlOptions, &read));
+        Marshal.Release(urlOptions);
+        Assert.Same(LookupValues.Themes.WindowsDark, WinRT.MarshalInspectable<LookupValues.Theme>.FromAbi(read));
+        Marshal.Release(theme);
+        Marshal.Release(read);
     }
 }

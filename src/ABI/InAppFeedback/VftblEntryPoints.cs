@@ -44,7 +44,7 @@ namespace ABI.InAppFeedback
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.IEventMessage>(thisPtr).Event);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.IEventMessage>(thisPtr).Event);
             }
             catch (global::System.Exception __exception__)
             {
@@ -62,7 +62,7 @@ namespace ABI.InAppFeedback
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.GetFeedbackInitDataDelegate>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.IEventMessageHandlerClass>(thisPtr).GetInitFeedbackData);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.GetFeedbackInitDataDelegate>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.EventMessageHandler>(thisPtr).GetInitFeedbackData);
             }
             catch (global::System.Exception __exception__)
             {
@@ -98,7 +98,7 @@ namespace ABI.InAppFeedback
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.LookupValues.Theme>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.IUrlOptionsClass>(thisPtr).Theme);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.LookupValues.Theme>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UrlOptions>(thisPtr).Theme);
             }
             catch (global::System.Exception __exception__)
             {
@@ -113,7 +113,7 @@ namespace ABI.InAppFeedback
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.Data.ThemeProperties>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.IUrlOptionsClass>(thisPtr).InitialThemeProperties);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.Data.ThemeProperties>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UrlOptions>(thisPtr).InitialThemeProperties);
             }
             catch (global::System.Exception __exception__)
             {
@@ -128,7 +128,7 @@ namespace ABI.InAppFeedback
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.IUrlOptionsClass>(thisPtr).PkgVer);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UrlOptions>(thisPtr).PkgVer);
             }
             catch (global::System.Exception __exception__)
             {
@@ -143,7 +143,7 @@ namespace ABI.InAppFeedback
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.IUrlOptionsClass>(thisPtr).Culture);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UrlOptions>(thisPtr).Culture);
             }
             catch (global::System.Exception __exception__)
             {
@@ -158,7 +158,7 @@ namespace ABI.InAppFeedback
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<int?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.IUrlOptionsClass>(thisPtr).AppId);
+                *__return_value__ = global::WinRT.MarshalInterface<int?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UrlOptions>(thisPtr).AppId);
             }
             catch (global::System.Exception __exception__)
             {
@@ -173,7 +173,7 @@ namespace ABI.InAppFeedback
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<global::System.Guid?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.IUrlOptionsClass>(thisPtr).ClientFeedbackId);
+                *__return_value__ = global::WinRT.MarshalInterface<global::System.Guid?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UrlOptions>(thisPtr).ClientFeedbackId);
             }
             catch (global::System.Exception __exception__)
             {
@@ -188,7 +188,7 @@ namespace ABI.InAppFeedback
         {
             try
             {
-                *__return_value__ = global::ABI.System.Uri.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.IUrlOptionsClass>(thisPtr).Url);
+                *__return_value__ = global::ABI.System.Uri.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UrlOptions>(thisPtr).Url);
             }
             catch (global::System.Exception __exception__)
             {

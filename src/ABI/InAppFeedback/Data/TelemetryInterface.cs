@@ -93,7 +93,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).Audience = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).Audience = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -108,7 +108,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).Audience);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).Audience);
             }
             catch (global::System.Exception __exception__)
             {
@@ -123,7 +123,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).AudienceGroup = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).AudienceGroup = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -138,7 +138,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).AudienceGroup);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).AudienceGroup);
             }
             catch (global::System.Exception __exception__)
             {
@@ -153,7 +153,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).BuildVersion = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).BuildVersion = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -168,7 +168,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).BuildVersion);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).BuildVersion);
             }
             catch (global::System.Exception __exception__)
             {
@@ -183,7 +183,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).Channel = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).Channel = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -198,7 +198,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).Channel);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).Channel);
             }
             catch (global::System.Exception __exception__)
             {
@@ -213,7 +213,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).OsBitness;
+                *__return_value__ = global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).OsBitness;
             }
             catch (global::System.Exception __exception__)
             {
@@ -228,7 +228,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).SessionId = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).SessionId = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -243,7 +243,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).SessionId);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).SessionId);
             }
             catch (global::System.Exception __exception__)
             {
@@ -258,7 +258,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).ClientCountryCode = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).ClientCountryCode = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -273,7 +273,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).ClientCountryCode);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).ClientCountryCode);
             }
             catch (global::System.Exception __exception__)
             {
@@ -288,7 +288,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).DeviceId = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).DeviceId = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -303,7 +303,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).DeviceId);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).DeviceId);
             }
             catch (global::System.Exception __exception__)
             {
@@ -318,7 +318,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).DeviceType = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).DeviceType = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -333,7 +333,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).DeviceType);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).DeviceType);
             }
             catch (global::System.Exception __exception__)
             {
@@ -348,7 +348,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).ErrorClassification = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).ErrorClassification = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -363,7 +363,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).ErrorClassification);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).ErrorClassification);
             }
             catch (global::System.Exception __exception__)
             {
@@ -378,7 +378,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).ErrorCode = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).ErrorCode = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -393,7 +393,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).ErrorCode);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).ErrorCode);
             }
             catch (global::System.Exception __exception__)
             {
@@ -408,7 +408,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).ErrorName = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).ErrorName = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -423,7 +423,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).ErrorName);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).ErrorName);
             }
             catch (global::System.Exception __exception__)
             {
@@ -438,7 +438,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).FeatureArea = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).FeatureArea = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -453,7 +453,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).FeatureArea);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).FeatureArea);
             }
             catch (global::System.Exception __exception__)
             {
@@ -468,7 +468,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).Flights = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).Flights = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -483,7 +483,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).Flights);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).Flights);
             }
             catch (global::System.Exception __exception__)
             {
@@ -498,7 +498,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).FlightSource = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).FlightSource = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -513,7 +513,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).FlightSource);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).FlightSource);
             }
             catch (global::System.Exception __exception__)
             {
@@ -528,7 +528,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).FundamentalArea = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).FundamentalArea = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -543,7 +543,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).FundamentalArea);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).FundamentalArea);
             }
             catch (global::System.Exception __exception__)
             {
@@ -558,7 +558,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).InstallationType = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).InstallationType = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -573,7 +573,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).InstallationType);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).InstallationType);
             }
             catch (global::System.Exception __exception__)
             {
@@ -588,7 +588,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).IsUserSubscriber = value != 0;
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).IsUserSubscriber = value != 0;
             }
             catch (global::System.Exception __exception__)
             {
@@ -603,7 +603,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = (byte)(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).IsUserSubscriber ? 1 : 0);
+                *__return_value__ = (byte)(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).IsUserSubscriber ? 1 : 0);
             }
             catch (global::System.Exception __exception__)
             {
@@ -618,7 +618,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).OfficeArchitecture);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).OfficeArchitecture);
             }
             catch (global::System.Exception __exception__)
             {
@@ -633,7 +633,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).OfficeBuild = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).OfficeBuild = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -648,7 +648,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).OfficeBuild);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).OfficeBuild);
             }
             catch (global::System.Exception __exception__)
             {
@@ -663,7 +663,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).OfficeEditingLang = global::WinRT.MarshalInterface<int?>.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).OfficeEditingLang = global::WinRT.MarshalInterface<int?>.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -678,7 +678,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<int?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).OfficeEditingLang);
+                *__return_value__ = global::WinRT.MarshalInterface<int?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).OfficeEditingLang);
             }
             catch (global::System.Exception __exception__)
             {
@@ -693,7 +693,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).OfficeUILang = global::WinRT.MarshalInterface<int?>.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).OfficeUILang = global::WinRT.MarshalInterface<int?>.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -708,7 +708,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<int?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).OfficeUILang);
+                *__return_value__ = global::WinRT.MarshalInterface<int?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).OfficeUILang);
             }
             catch (global::System.Exception __exception__)
             {
@@ -723,7 +723,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).OsBuild);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).OsBuild);
             }
             catch (global::System.Exception __exception__)
             {
@@ -738,7 +738,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<int?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).OsUserLang);
+                *__return_value__ = global::WinRT.MarshalInterface<int?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).OsUserLang);
             }
             catch (global::System.Exception __exception__)
             {
@@ -753,7 +753,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).Platform);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).Platform);
             }
             catch (global::System.Exception __exception__)
             {
@@ -768,7 +768,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).RingId = global::WinRT.MarshalInterface<uint?>.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).RingId = global::WinRT.MarshalInterface<uint?>.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -783,7 +783,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<uint?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).RingId);
+                *__return_value__ = global::WinRT.MarshalInterface<uint?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).RingId);
             }
             catch (global::System.Exception __exception__)
             {
@@ -798,7 +798,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).Sku = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).Sku = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -813,7 +813,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).Sku);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).Sku);
             }
             catch (global::System.Exception __exception__)
             {
@@ -828,7 +828,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).SourceContext = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).SourceContext = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -843,7 +843,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).SourceContext);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).SourceContext);
             }
             catch (global::System.Exception __exception__)
             {
@@ -858,7 +858,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).SystemProductName = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).SystemProductName = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -873,7 +873,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).SystemProductName);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).SystemProductName);
             }
             catch (global::System.Exception __exception__)
             {
@@ -888,7 +888,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).SystemManufacturer = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).SystemManufacturer = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -903,7 +903,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).SystemManufacturer);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).SystemManufacturer);
             }
             catch (global::System.Exception __exception__)
             {
@@ -918,7 +918,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).MsoAppId = global::WinRT.MarshalInterface<uint?>.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).MsoAppId = global::WinRT.MarshalInterface<uint?>.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -933,7 +933,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<uint?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).MsoAppId);
+                *__return_value__ = global::WinRT.MarshalInterface<uint?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).MsoAppId);
             }
             catch (global::System.Exception __exception__)
             {
@@ -948,7 +948,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).MsoPlatformId;
+                *__return_value__ = global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).MsoPlatformId;
             }
             catch (global::System.Exception __exception__)
             {
@@ -963,7 +963,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).FeedbackUIContext = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).FeedbackUIContext = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -978,7 +978,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).FeedbackUIContext);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).FeedbackUIContext);
             }
             catch (global::System.Exception __exception__)
             {
@@ -993,7 +993,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).OsUserLocale);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).OsUserLocale);
             }
             catch (global::System.Exception __exception__)
             {
@@ -1008,7 +1008,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).Cid = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).Cid = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -1023,7 +1023,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).Cid);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).Cid);
             }
             catch (global::System.Exception __exception__)
             {
@@ -1038,7 +1038,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).LicenseId = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).LicenseId = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -1053,7 +1053,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).LicenseId);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).LicenseId);
             }
             catch (global::System.Exception __exception__)
             {
@@ -1068,7 +1068,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).LicenseCategory = global::WinRT.MarshalInterface<uint?>.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).LicenseCategory = global::WinRT.MarshalInterface<uint?>.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -1083,7 +1083,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<uint?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).LicenseCategory);
+                *__return_value__ = global::WinRT.MarshalInterface<uint?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).LicenseCategory);
             }
             catch (global::System.Exception __exception__)
             {
@@ -1098,7 +1098,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).SqmUserId = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).SqmUserId = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -1113,7 +1113,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).SqmUserId);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).SqmUserId);
             }
             catch (global::System.Exception __exception__)
             {
@@ -1128,7 +1128,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).SqmMachineId = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).SqmMachineId = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -1143,7 +1143,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).SqmMachineId);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).SqmMachineId);
             }
             catch (global::System.Exception __exception__)
             {
@@ -1158,7 +1158,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).MsoBuild = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).MsoBuild = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -1173,7 +1173,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).MsoBuild);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).MsoBuild);
             }
             catch (global::System.Exception __exception__)
             {
@@ -1188,7 +1188,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.ITelemetryClass>(thisPtr).SdkVersion);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.Telemetry>(thisPtr).SdkVersion);
             }
             catch (global::System.Exception __exception__)
             {

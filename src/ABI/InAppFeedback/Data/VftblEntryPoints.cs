@@ -11,7 +11,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.LookupValues.AgeGroup>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.IFeedbackInitDataClass>(thisPtr).AgeGroup);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.LookupValues.AgeGroup>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.FeedbackInitData>(thisPtr).AgeGroup);
             }
             catch (global::System.Exception __exception__)
             {
@@ -26,7 +26,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.LookupValues.AuthenticationType>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.IFeedbackInitDataClass>(thisPtr).AuthenticationType);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.LookupValues.AuthenticationType>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.FeedbackInitData>(thisPtr).AuthenticationType);
             }
             catch (global::System.Exception __exception__)
             {
@@ -41,7 +41,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.Data.Telemetry>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.IFeedbackInitDataClass>(thisPtr).Telemetry);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.Data.Telemetry>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.FeedbackInitData>(thisPtr).Telemetry);
             }
             catch (global::System.Exception __exception__)
             {
@@ -56,7 +56,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<global::System.Guid?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.IFeedbackInitDataClass>(thisPtr).TenantId);
+                *__return_value__ = global::WinRT.MarshalInterface<global::System.Guid?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.FeedbackInitData>(thisPtr).TenantId);
             }
             catch (global::System.Exception __exception__)
             {
@@ -71,7 +71,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.IFeedbackInitDataClass>(thisPtr).UserId);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.FeedbackInitData>(thisPtr).UserId);
             }
             catch (global::System.Exception __exception__)
             {
@@ -86,7 +86,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<global::System.Guid?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.IFeedbackInitDataClass>(thisPtr).ClientFeedbackId);
+                *__return_value__ = global::WinRT.MarshalInterface<global::System.Guid?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.FeedbackInitData>(thisPtr).ClientFeedbackId);
             }
             catch (global::System.Exception __exception__)
             {
@@ -101,7 +101,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.IFeedbackInitDataClass>(thisPtr).ClientName);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.FeedbackInitData>(thisPtr).ClientName);
             }
             catch (global::System.Exception __exception__)
             {
@@ -116,7 +116,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<global::System.Collections.Generic.IDictionary<string, object>>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.IFeedbackInitDataClass>(thisPtr).FeedbackConfig);
+                *__return_value__ = global::WinRT.MarshalInterface<global::System.Collections.Generic.IDictionary<string, object>>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.FeedbackInitData>(thisPtr).FeedbackConfig);
             }
             catch (global::System.Exception __exception__)
             {
@@ -131,7 +131,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.Data.ThemeProperties>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.IFeedbackInitDataClass>(thisPtr).ThemeInfo);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.Data.ThemeProperties>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.FeedbackInitData>(thisPtr).ThemeInfo);
             }
             catch (global::System.Exception __exception__)
             {
@@ -149,7 +149,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.IFeedbackThemeColorClass>(thisPtr).GetRGBHexCode());
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.FeedbackThemeColor>(thisPtr).GetRGBHexCode());
             }
             catch (global::System.Exception __exception__)
             {
@@ -218,7 +218,7 @@ namespace ABI.InAppFeedback.Data
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.Data.FeedbackThemeColor>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.IThemePropertiesClass>(thisPtr).PrimaryColor);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.Data.FeedbackThemeColor>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.ThemeProperties>(thisPtr).PrimaryColor);
             }
             catch (global::System.Exception __exception__)
             {

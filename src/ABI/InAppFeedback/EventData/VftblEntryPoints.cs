@@ -11,7 +11,7 @@ namespace ABI.InAppFeedback.EventData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.EventData.IOnCurrentPageChangedEventDataClass>(thisPtr).PageName);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.EventData.OnCurrentPageChangedEventData>(thisPtr).PageName);
             }
             catch (global::System.Exception __exception__)
             {
@@ -65,7 +65,7 @@ namespace ABI.InAppFeedback.EventData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.EventData.IOnErrorEventDataClass>(thisPtr).ErrorMessage);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.EventData.OnErrorEventData>(thisPtr).ErrorMessage);
             }
             catch (global::System.Exception __exception__)
             {
@@ -101,7 +101,7 @@ namespace ABI.InAppFeedback.EventData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.EventData.IOnExtractFormDataForHostEventDataClass>(thisPtr).FeedbackType);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.EventData.OnExtractFormDataForHostEventData>(thisPtr).FeedbackType);
             }
             catch (global::System.Exception __exception__)
             {
@@ -116,7 +116,7 @@ namespace ABI.InAppFeedback.EventData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.Data.SignalData.FeedbackResponseContent>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.EventData.IOnExtractFormDataForHostEventDataClass>(thisPtr).ResponseContent);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.Data.SignalData.FeedbackResponseContent>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.EventData.OnExtractFormDataForHostEventData>(thisPtr).ResponseContent);
             }
             catch (global::System.Exception __exception__)
             {
@@ -131,7 +131,7 @@ namespace ABI.InAppFeedback.EventData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<bool?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.EventData.IOnExtractFormDataForHostEventDataClass>(thisPtr).HostManagedContextDataConsent);
+                *__return_value__ = global::WinRT.MarshalInterface<bool?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.EventData.OnExtractFormDataForHostEventData>(thisPtr).HostManagedContextDataConsent);
             }
             catch (global::System.Exception __exception__)
             {
@@ -146,7 +146,7 @@ namespace ABI.InAppFeedback.EventData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.EventData.IOnExtractFormDataForHostEventDataClass>(thisPtr).UserEmail);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.EventData.OnExtractFormDataForHostEventData>(thisPtr).UserEmail);
             }
             catch (global::System.Exception __exception__)
             {
@@ -161,7 +161,7 @@ namespace ABI.InAppFeedback.EventData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.EventData.IOnExtractFormDataForHostEventDataClass>(thisPtr).DiagnosticsUploadId);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.EventData.OnExtractFormDataForHostEventData>(thisPtr).DiagnosticsUploadId);
             }
             catch (global::System.Exception __exception__)
             {
@@ -176,7 +176,7 @@ namespace ABI.InAppFeedback.EventData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.EventData.IOnExtractFormDataForHostEventDataClass>(thisPtr).DiagnosticsEndPoint);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.EventData.OnExtractFormDataForHostEventData>(thisPtr).DiagnosticsEndPoint);
             }
             catch (global::System.Exception __exception__)
             {
@@ -191,7 +191,7 @@ namespace ABI.InAppFeedback.EventData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<bool?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.EventData.IOnExtractFormDataForHostEventDataClass>(thisPtr).IsDiagnosticsIncluded);
+                *__return_value__ = global::WinRT.MarshalInterface<bool?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.EventData.OnExtractFormDataForHostEventData>(thisPtr).IsDiagnosticsIncluded);
             }
             catch (global::System.Exception __exception__)
             {
@@ -209,7 +209,7 @@ namespace ABI.InAppFeedback.EventData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.EventData.IOnInitializationCompleteEventDataClass>(thisPtr).Status);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.EventData.OnInitializationCompleteEventData>(thisPtr).Status);
             }
             catch (global::System.Exception __exception__)
             {
@@ -224,7 +224,7 @@ namespace ABI.InAppFeedback.EventData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<global::System.Collections.Generic.IList<string>>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.EventData.IOnInitializationCompleteEventDataClass>(thisPtr).ErrorMessages);
+                *__return_value__ = global::WinRT.MarshalInterface<global::System.Collections.Generic.IList<string>>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.EventData.OnInitializationCompleteEventData>(thisPtr).ErrorMessages);
             }
             catch (global::System.Exception __exception__)
             {
@@ -239,7 +239,7 @@ namespace ABI.InAppFeedback.EventData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<global::System.Collections.Generic.IList<string>>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.EventData.IOnInitializationCompleteEventDataClass>(thisPtr).WarningMessages);
+                *__return_value__ = global::WinRT.MarshalInterface<global::System.Collections.Generic.IList<string>>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.EventData.OnInitializationCompleteEventData>(thisPtr).WarningMessages);
             }
             catch (global::System.Exception __exception__)
             {
@@ -257,7 +257,7 @@ namespace ABI.InAppFeedback.EventData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.EventData.IOnSuccessEventDataClass>(thisPtr).ClientFeedbackId);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.EventData.OnSuccessEventData>(thisPtr).ClientFeedbackId);
             }
             catch (global::System.Exception __exception__)
             {
@@ -293,7 +293,7 @@ namespace ABI.InAppFeedback.EventData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.EventData.IOnAttachDiagnosticsLogsEventDataClass>(thisPtr).DiagnosticsUploadId);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.EventData.OnAttachDiagnosticsLogsEventData>(thisPtr).DiagnosticsUploadId);
             }
             catch (global::System.Exception __exception__)
             {
@@ -308,7 +308,7 @@ namespace ABI.InAppFeedback.EventData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.EventData.IOnAttachDiagnosticsLogsEventDataClass>(thisPtr).DiagnosticsEndpoint);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.EventData.OnAttachDiagnosticsLogsEventData>(thisPtr).DiagnosticsEndpoint);
             }
             catch (global::System.Exception __exception__)
             {

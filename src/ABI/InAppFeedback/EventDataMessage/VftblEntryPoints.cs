@@ -11,7 +11,7 @@ namespace ABI.InAppFeedback.EventDataMessage
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.EventData.OnAttachDiagnosticsLogsEventData>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.EventDataMessage.IOnAttachDiagnosticsLogsEventDataMessageClass>(thisPtr).EventArgs);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.EventData.OnAttachDiagnosticsLogsEventData>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.EventDataMessage.OnAttachDiagnosticsLogsEventDataMessage>(thisPtr).EventArgs);
             }
             catch (global::System.Exception __exception__)
             {
@@ -29,7 +29,7 @@ namespace ABI.InAppFeedback.EventDataMessage
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.EventData.OnCurrentPageChangedEventData>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.EventDataMessage.IOnCurrentPageChangedEventDataMessageClass>(thisPtr).EventArgs);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.EventData.OnCurrentPageChangedEventData>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.EventDataMessage.OnCurrentPageChangedEventDataMessage>(thisPtr).EventArgs);
             }
             catch (global::System.Exception __exception__)
             {
@@ -47,7 +47,7 @@ namespace ABI.InAppFeedback.EventDataMessage
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.EventData.OnDismissEventData>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.EventDataMessage.IOnDismissEventDataMessageClass>(thisPtr).EventArgs);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.EventData.OnDismissEventData>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.EventDataMessage.OnDismissEventDataMessage>(thisPtr).EventArgs);
             }
             catch (global::System.Exception __exception__)
             {
@@ -65,7 +65,7 @@ namespace ABI.InAppFeedback.EventDataMessage
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.EventData.OnErrorEventData>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.EventDataMessage.IOnErrorEventDataMessageClass>(thisPtr).EventArgs);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.EventData.OnErrorEventData>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.EventDataMessage.OnErrorEventDataMessage>(thisPtr).EventArgs);
             }
             catch (global::System.Exception __exception__)
             {
@@ -83,7 +83,7 @@ namespace ABI.InAppFeedback.EventDataMessage
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.EventData.OnExtractFormDataForHostEventData>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.EventDataMessage.IOnExtractFormDataForHostEventDataMessageClass>(thisPtr).EventArgs);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.EventData.OnExtractFormDataForHostEventData>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.EventDataMessage.OnExtractFormDataForHostEventDataMessage>(thisPtr).EventArgs);
             }
             catch (global::System.Exception __exception__)
             {
@@ -101,7 +101,7 @@ namespace ABI.InAppFeedback.EventDataMessage
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.EventData.OnInitializationCompleteEventData>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.EventDataMessage.IOnInitializationCompleteEventDataMessageClass>(thisPtr).EventArgs);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.EventData.OnInitializationCompleteEventData>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.EventDataMessage.OnInitializationCompleteEventDataMessage>(thisPtr).EventArgs);
             }
             catch (global::System.Exception __exception__)
             {
@@ -119,7 +119,7 @@ namespace ABI.InAppFeedback.EventDataMessage
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.EventData.OnSubmitButtonStateChangedEventData>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.EventDataMessage.IOnSubmitButtonStateChangedEventDataMessageClass>(thisPtr).EventArgs);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.EventData.OnSubmitButtonStateChangedEventData>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.EventDataMessage.OnSubmitButtonStateChangedEventDataMessage>(thisPtr).EventArgs);
             }
             catch (global::System.Exception __exception__)
             {
@@ -137,7 +137,7 @@ namespace ABI.InAppFeedback.EventDataMessage
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.EventData.OnSuccessEventData>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.EventDataMessage.IOnSuccessEventDataMessageClass>(thisPtr).EventArgs);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.EventData.OnSuccessEventData>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.EventDataMessage.OnSuccessEventDataMessage>(thisPtr).EventArgs);
             }
             catch (global::System.Exception __exception__)
             {

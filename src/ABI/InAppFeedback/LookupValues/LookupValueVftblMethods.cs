@@ -776,7 +776,7 @@ namespace ABI.InAppFeedback.LookupValues
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<bool?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.LookupValues.IPolicyValueClass>(thisPtr).Value);
+                *__return_value__ = global::WinRT.MarshalInterface<bool?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.LookupValues.PolicyValue>(thisPtr).Value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -890,7 +890,7 @@ namespace ABI.InAppFeedback.LookupValues
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.LookupValues.IPropertyDefinition>(thisPtr).Name);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.LookupValues.IPropertyDefinition>(thisPtr).Name);
             }
             catch (global::System.Exception __exception__)
             {

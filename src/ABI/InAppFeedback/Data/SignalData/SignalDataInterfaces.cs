@@ -138,7 +138,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IContextDataFileClass>(thisPtr).FileName = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.ContextDataFile>(thisPtr).FileName = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -153,7 +153,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IContextDataFileClass>(thisPtr).FileName);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.ContextDataFile>(thisPtr).FileName);
             }
             catch (global::System.Exception __exception__)
             {
@@ -168,7 +168,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IContextDataFileClass>(thisPtr).FileDataBase64 = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.ContextDataFile>(thisPtr).FileDataBase64 = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -183,7 +183,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IContextDataFileClass>(thisPtr).FileDataBase64);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.ContextDataFile>(thisPtr).FileDataBase64);
             }
             catch (global::System.Exception __exception__)
             {
@@ -198,7 +198,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IContextDataFileClass>(thisPtr).FileType = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.ContextDataFile>(thisPtr).FileType = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -213,7 +213,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IContextDataFileClass>(thisPtr).FileType);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.ContextDataFile>(thisPtr).FileType);
             }
             catch (global::System.Exception __exception__)
             {
@@ -270,7 +270,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IDiagnosticsUploadStatusClass>(thisPtr).DiagnosticsUploadStatusValue = value != 0;
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.DiagnosticsUploadStatus>(thisPtr).DiagnosticsUploadStatusValue = value != 0;
             }
             catch (global::System.Exception __exception__)
             {
@@ -285,7 +285,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                *__return_value__ = (byte)(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IDiagnosticsUploadStatusClass>(thisPtr).DiagnosticsUploadStatusValue ? 1 : 0);
+                *__return_value__ = (byte)(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.DiagnosticsUploadStatus>(thisPtr).DiagnosticsUploadStatusValue ? 1 : 0);
             }
             catch (global::System.Exception __exception__)
             {
@@ -318,7 +318,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IFeedbackResponseContentClass>(thisPtr).DisplayLocale = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.FeedbackResponseContent>(thisPtr).DisplayLocale = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -333,7 +333,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IFeedbackResponseContentClass>(thisPtr).DisplayLocale);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.FeedbackResponseContent>(thisPtr).DisplayLocale);
             }
             catch (global::System.Exception __exception__)
             {
@@ -348,7 +348,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IFeedbackResponseContentClass>(thisPtr).Elements = global::ABI.InAppFeedback.Data.SignalData.ResponseElement.FromAbiArray((__valueSize, value));
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.FeedbackResponseContent>(thisPtr).Elements = global::ABI.InAppFeedback.Data.SignalData.ResponseElement.FromAbiArray((__valueSize, value));
             }
             catch (global::System.Exception __exception__)
             {
@@ -363,7 +363,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                (*__return_value__Size, *__return_value__) = global::ABI.InAppFeedback.Data.SignalData.ResponseElement.FromManagedArray(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IFeedbackResponseContentClass>(thisPtr).Elements);
+                (*__return_value__Size, *__return_value__) = global::ABI.InAppFeedback.Data.SignalData.ResponseElement.FromManagedArray(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.FeedbackResponseContent>(thisPtr).Elements);
             }
             catch (global::System.Exception __exception__)
             {
@@ -378,7 +378,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IFeedbackResponseContentClass>(thisPtr).ScenarioType = global::WinRT.MarshalString.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.FeedbackResponseContent>(thisPtr).ScenarioType = global::WinRT.MarshalString.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -393,7 +393,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IFeedbackResponseContentClass>(thisPtr).ScenarioType);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.FeedbackResponseContent>(thisPtr).ScenarioType);
             }
             catch (global::System.Exception __exception__)
             {
@@ -426,7 +426,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<object>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IOnFeedbackHostAppThemeChangedClass>(thisPtr).ConvertToPayloadData());
+                *__return_value__ = global::WinRT.MarshalInspectable<object>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.OnFeedbackHostAppThemeChanged>(thisPtr).ConvertToPayloadData());
             }
             catch (global::System.Exception __exception__)
             {
@@ -441,7 +441,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IOnFeedbackHostAppThemeChangedClass>(thisPtr).Theme = global::WinRT.MarshalInspectable<global::InAppFeedback.LookupValues.Theme>.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.OnFeedbackHostAppThemeChanged>(thisPtr).Theme = global::WinRT.MarshalInspectable<global::InAppFeedback.LookupValues.Theme>.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -456,7 +456,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.LookupValues.Theme>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IOnFeedbackHostAppThemeChangedClass>(thisPtr).Theme);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.LookupValues.Theme>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.OnFeedbackHostAppThemeChanged>(thisPtr).Theme);
             }
             catch (global::System.Exception __exception__)
             {
@@ -471,7 +471,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IOnFeedbackHostAppThemeChangedClass>(thisPtr).Platform);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.OnFeedbackHostAppThemeChanged>(thisPtr).Platform);
             }
             catch (global::System.Exception __exception__)
             {
@@ -486,7 +486,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IOnFeedbackHostAppThemeChangedClass>(thisPtr).ThemeProperties = global::WinRT.MarshalInspectable<global::InAppFeedback.Data.ThemeProperties>.FromAbi(value);
+                global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.OnFeedbackHostAppThemeChanged>(thisPtr).ThemeProperties = global::WinRT.MarshalInspectable<global::InAppFeedback.Data.ThemeProperties>.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
             {
@@ -501,7 +501,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.Data.ThemeProperties>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IOnFeedbackHostAppThemeChangedClass>(thisPtr).ThemeProperties);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.Data.ThemeProperties>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.OnFeedbackHostAppThemeChanged>(thisPtr).ThemeProperties);
             }
             catch (global::System.Exception __exception__)
             {

@@ -11,7 +11,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<global::System.Collections.Generic.IList<global::InAppFeedback.Data.SignalData.ContextDataFile>>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IContextDataClass>(thisPtr).ContextDataFiles);
+                *__return_value__ = global::WinRT.MarshalInterface<global::System.Collections.Generic.IList<global::InAppFeedback.Data.SignalData.ContextDataFile>>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.ContextData>(thisPtr).ContextDataFiles);
             }
             catch (global::System.Exception __exception__)
             {
@@ -47,7 +47,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IResponseElementClass>(thisPtr).ElementType);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.ResponseElement>(thisPtr).ElementType);
             }
             catch (global::System.Exception __exception__)
             {
@@ -62,7 +62,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IResponseElementClass>(thisPtr).DisplayedQuestion);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.ResponseElement>(thisPtr).DisplayedQuestion);
             }
             catch (global::System.Exception __exception__)
             {
@@ -77,7 +77,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IResponseElementClass>(thisPtr).DisplayedQuestionInEnglish);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.ResponseElement>(thisPtr).DisplayedQuestionInEnglish);
             }
             catch (global::System.Exception __exception__)
             {
@@ -92,7 +92,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IResponseElementClass>(thisPtr).UserVerbatim);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.ResponseElement>(thisPtr).UserVerbatim);
             }
             catch (global::System.Exception __exception__)
             {
@@ -107,7 +107,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<bool?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IResponseElementClass>(thisPtr).UserVerbatimRequested);
+                *__return_value__ = global::WinRT.MarshalInterface<bool?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.ResponseElement>(thisPtr).UserVerbatimRequested);
             }
             catch (global::System.Exception __exception__)
             {
@@ -122,7 +122,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<int?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IResponseElementClass>(thisPtr).RatingScaleMin);
+                *__return_value__ = global::WinRT.MarshalInterface<int?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.ResponseElement>(thisPtr).RatingScaleMin);
             }
             catch (global::System.Exception __exception__)
             {
@@ -137,7 +137,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<int?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IResponseElementClass>(thisPtr).RatingScaleMax);
+                *__return_value__ = global::WinRT.MarshalInterface<int?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.ResponseElement>(thisPtr).RatingScaleMax);
             }
             catch (global::System.Exception __exception__)
             {
@@ -152,7 +152,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<int?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IResponseElementClass>(thisPtr).Rating);
+                *__return_value__ = global::WinRT.MarshalInterface<int?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.ResponseElement>(thisPtr).Rating);
             }
             catch (global::System.Exception __exception__)
             {
@@ -167,7 +167,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                (*__return_value__Size, *__return_value__) = global::ABI.InAppFeedback.Data.SignalData.ResponseElementOption.FromManagedArray(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IResponseElementClass>(thisPtr).Options);
+                (*__return_value__Size, *__return_value__) = global::ABI.InAppFeedback.Data.SignalData.ResponseElementOption.FromManagedArray(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.ResponseElement>(thisPtr).Options);
             }
             catch (global::System.Exception __exception__)
             {
@@ -185,7 +185,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IResponseElementOptionClass>(thisPtr).DisplayedText);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.ResponseElementOption>(thisPtr).DisplayedText);
             }
             catch (global::System.Exception __exception__)
             {
@@ -200,7 +200,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IResponseElementOptionClass>(thisPtr).DisplayedTextInEnglish);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.ResponseElementOption>(thisPtr).DisplayedTextInEnglish);
             }
             catch (global::System.Exception __exception__)
             {
@@ -215,7 +215,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<bool?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IResponseElementOptionClass>(thisPtr).Selected);
+                *__return_value__ = global::WinRT.MarshalInterface<bool?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.ResponseElementOption>(thisPtr).Selected);
             }
             catch (global::System.Exception __exception__)
             {
@@ -233,7 +233,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.LookupValues.ScreenshotInfoFileType>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IScreenshotInfoClass>(thisPtr).ScreenshotImageFormat);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.LookupValues.ScreenshotInfoFileType>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.ScreenshotInfo>(thisPtr).ScreenshotImageFormat);
             }
             catch (global::System.Exception __exception__)
             {
@@ -248,7 +248,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IScreenshotInfoClass>(thisPtr).ScreenshotBase64);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.ScreenshotInfo>(thisPtr).ScreenshotBase64);
             }
             catch (global::System.Exception __exception__)
             {
@@ -263,7 +263,7 @@ namespace ABI.InAppFeedback.Data.SignalData
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<object>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.Data.SignalData.IScreenshotInfoClass>(thisPtr).ConvertToPayloadData());
+                *__return_value__ = global::WinRT.MarshalInspectable<object>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.Data.SignalData.ScreenshotInfo>(thisPtr).ConvertToPayloadData());
             }
             catch (global::System.Exception __exception__)
             {

@@ -11,7 +11,7 @@ namespace ABI.InAppFeedback.UI.Events
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.UI.Events.IOnAttachDiagnosticsLogsEventArgsClass>(thisPtr).DiagnosticsUploadId);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs>(thisPtr).DiagnosticsUploadId);
             }
             catch (global::System.Exception __exception__)
             {
@@ -26,7 +26,7 @@ namespace ABI.InAppFeedback.UI.Events
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.UI.Events.IOnAttachDiagnosticsLogsEventArgsClass>(thisPtr).DiagnosticsEndpoint);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs>(thisPtr).DiagnosticsEndpoint);
             }
             catch (global::System.Exception __exception__)
             {
@@ -41,7 +41,7 @@ namespace ABI.InAppFeedback.UI.Events
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.UI.Events.GetDiagnosticsUploadResultDelegate>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.UI.Events.IOnAttachDiagnosticsLogsEventArgsClass>(thisPtr).GetDiagnosticsUploadResult);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.UI.Events.GetDiagnosticsUploadResultDelegate>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UI.Events.OnAttachDiagnosticsLogsEventArgs>(thisPtr).GetDiagnosticsUploadResult);
             }
             catch (global::System.Exception __exception__)
             {
@@ -77,7 +77,7 @@ namespace ABI.InAppFeedback.UI.Events
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.UI.Events.GetContextDataDelegate>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.UI.Events.IOnContextDataRequestedEventArgsClass>(thisPtr).GetContextData);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.UI.Events.GetContextDataDelegate>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UI.Events.OnContextDataRequestedEventArgs>(thisPtr).GetContextData);
             }
             catch (global::System.Exception __exception__)
             {
@@ -95,7 +95,7 @@ namespace ABI.InAppFeedback.UI.Events
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.LookupValues.PageName>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.UI.Events.IOnCurrentPageChangedEventArgsClass>(thisPtr).PageName);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.LookupValues.PageName>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UI.Events.OnCurrentPageChangedEventArgs>(thisPtr).PageName);
             }
             catch (global::System.Exception __exception__)
             {
@@ -149,7 +149,7 @@ namespace ABI.InAppFeedback.UI.Events
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.UI.Events.IOnErrorEventArgsClass>(thisPtr).Message);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UI.Events.OnErrorEventArgs>(thisPtr).Message);
             }
             catch (global::System.Exception __exception__)
             {
@@ -185,7 +185,7 @@ namespace ABI.InAppFeedback.UI.Events
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.UI.Events.IOnExtractFormDataForHostEventArgsClass>(thisPtr).FeedbackType);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>(thisPtr).FeedbackType);
             }
             catch (global::System.Exception __exception__)
             {
@@ -200,7 +200,7 @@ namespace ABI.InAppFeedback.UI.Events
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.Data.SignalData.FeedbackResponseContent>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.UI.Events.IOnExtractFormDataForHostEventArgsClass>(thisPtr).ResponseContent);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.Data.SignalData.FeedbackResponseContent>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>(thisPtr).ResponseContent);
             }
             catch (global::System.Exception __exception__)
             {
@@ -215,7 +215,7 @@ namespace ABI.InAppFeedback.UI.Events
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<bool?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.UI.Events.IOnExtractFormDataForHostEventArgsClass>(thisPtr).HostManagedContextDataConsent);
+                *__return_value__ = global::WinRT.MarshalInterface<bool?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>(thisPtr).HostManagedContextDataConsent);
             }
             catch (global::System.Exception __exception__)
             {
@@ -230,7 +230,7 @@ namespace ABI.InAppFeedback.UI.Events
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.UI.Events.IOnExtractFormDataForHostEventArgsClass>(thisPtr).UserEmail);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>(thisPtr).UserEmail);
             }
             catch (global::System.Exception __exception__)
             {
@@ -245,7 +245,7 @@ namespace ABI.InAppFeedback.UI.Events
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.UI.Events.IOnExtractFormDataForHostEventArgsClass>(thisPtr).DiagnosticsUploadId);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>(thisPtr).DiagnosticsUploadId);
             }
             catch (global::System.Exception __exception__)
             {
@@ -260,7 +260,7 @@ namespace ABI.InAppFeedback.UI.Events
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.UI.Events.IOnExtractFormDataForHostEventArgsClass>(thisPtr).DiagnosticsEndPoint);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>(thisPtr).DiagnosticsEndPoint);
             }
             catch (global::System.Exception __exception__)
             {
@@ -275,7 +275,7 @@ namespace ABI.InAppFeedback.UI.Events
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<bool?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.UI.Events.IOnExtractFormDataForHostEventArgsClass>(thisPtr).IsDiagnosticsIncluded);
+                *__return_value__ = global::WinRT.MarshalInterface<bool?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UI.Events.OnExtractFormDataForHostEventArgs>(thisPtr).IsDiagnosticsIncluded);
             }
             catch (global::System.Exception __exception__)
             {
@@ -311,7 +311,7 @@ namespace ABI.InAppFeedback.UI.Events
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.UI.Events.IOnInitializationCompleteEventArgsClass>(thisPtr).Status);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UI.Events.OnInitializationCompleteEventArgs>(thisPtr).Status);
             }
             catch (global::System.Exception __exception__)
             {
@@ -326,7 +326,7 @@ namespace ABI.InAppFeedback.UI.Events
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<long?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.UI.Events.IOnInitializationCompleteEventArgsClass>(thisPtr).Timestamp);
+                *__return_value__ = global::WinRT.MarshalInterface<long?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UI.Events.OnInitializationCompleteEventArgs>(thisPtr).Timestamp);
             }
             catch (global::System.Exception __exception__)
             {
@@ -341,7 +341,7 @@ namespace ABI.InAppFeedback.UI.Events
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<long?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.UI.Events.IOnInitializationCompleteEventArgsClass>(thisPtr).LoadTime);
+                *__return_value__ = global::WinRT.MarshalInterface<long?>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UI.Events.OnInitializationCompleteEventArgs>(thisPtr).LoadTime);
             }
             catch (global::System.Exception __exception__)
             {
@@ -356,7 +356,7 @@ namespace ABI.InAppFeedback.UI.Events
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<global::System.Collections.Generic.IList<string>>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.UI.Events.IOnInitializationCompleteEventArgsClass>(thisPtr).ErrorMessages);
+                *__return_value__ = global::WinRT.MarshalInterface<global::System.Collections.Generic.IList<string>>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UI.Events.OnInitializationCompleteEventArgs>(thisPtr).ErrorMessages);
             }
             catch (global::System.Exception __exception__)
             {
@@ -371,7 +371,7 @@ namespace ABI.InAppFeedback.UI.Events
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInterface<global::System.Collections.Generic.IList<string>>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.UI.Events.IOnInitializationCompleteEventArgsClass>(thisPtr).WarningMessages);
+                *__return_value__ = global::WinRT.MarshalInterface<global::System.Collections.Generic.IList<string>>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UI.Events.OnInitializationCompleteEventArgs>(thisPtr).WarningMessages);
             }
             catch (global::System.Exception __exception__)
             {
@@ -407,7 +407,7 @@ namespace ABI.InAppFeedback.UI.Events
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.UI.Events.GetScreenshotInfoDelegate>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.UI.Events.IOnSendScreenshotRequestedEventArgsClass>(thisPtr).GetScreenshotInfo);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::InAppFeedback.UI.Events.GetScreenshotInfoDelegate>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UI.Events.OnSendScreenshotRequestedEventArgs>(thisPtr).GetScreenshotInfo);
             }
             catch (global::System.Exception __exception__)
             {
@@ -425,7 +425,7 @@ namespace ABI.InAppFeedback.UI.Events
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.UI.Events.IOnSetTitleEventArgsClass>(thisPtr).Title);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UI.Events.OnSetTitleEventArgs>(thisPtr).Title);
             }
             catch (global::System.Exception __exception__)
             {
@@ -461,7 +461,7 @@ namespace ABI.InAppFeedback.UI.Events
         {
             try
             {
-                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::ABI.Impl.InAppFeedback.UI.Events.IOnSuccessEventArgsClass>(thisPtr).ClientFeedbackId);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::InAppFeedback.UI.Events.OnSuccessEventArgs>(thisPtr).ClientFeedbackId);
             }
             catch (global::System.Exception __exception__)
             {
