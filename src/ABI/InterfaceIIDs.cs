@@ -26,6 +26,7 @@ internal static class InterfaceIIDs
     public static string ScreenshotInfo() => "5A7886F0-3BA8-506B-B4DF-8F73A4B4FD67";
     public static string Telemetry() => "730443E3-CC0B-5F57-A45F-460D2EAADA4E";
     public static string ThemeProperties() => "DB173765-873F-5DFF-B883-CEFA3C3E3FBC";
+    public static string PropertyDefinition() => "4511F3C0-2F4F-5FDC-A12E-B7D943AE64F8";
     public static string OnSubmitButtonStateChangedEventData() => "CBB5E8AB-CDDC-5E9F-BA7F-89F3F4960134";
     public static string OnSuccessEventData() => "34DC2310-62D7-5DAC-ABD6-5602284A73D7";
     public static string FeedbackInitData() => "9D543379-8BF0-5BD1-BEF8-AB672AA03715";

@@ -51,4 +51,24 @@ public class ActivationFactoryTests
         Marshal.Release(theme);
         Marshal.Release(read);
     }
+
+    [Fact]
+    public unsafe void ThemesStaticGivesItsItemsAsAList()
+    {
+        IntPtr factory = WinRT.Module.GetActivationFactory("InAppFeedback.LookupValues.Themes");
+        Guid iid = new("27A5EDB9-CA97-51AB-9B9D-8958631CD3F1");
+        Assert.Equal(0, Marshal.QueryInterface(factory, in iid, out IntPtr statics));
+        Marshal.Release(factory);
+        IntPtr items;
+        Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)(*(void***)statics)[8])(statics, &items));
+        Marshal.Release(statics);
+        uint size;
+        IntPtr second;
+        Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>)(*(void***)items)[7])(items, &size));
+        Assert.Equal(0, ((delegate* unmanaged[Stdcall]<IntPtr, uint, IntPtr*, int>)(*(void***)items)[6])(items, 1, &second));
+        Marshal.Release(items);
+        Assert.Equal(2u, size);
+        Assert.Same(LookupValues.Themes.WindowsDark, WinRT.MarshalInspectable<LookupValues.Theme>.FromAbi(second));
+        Marshal.Release(second);
+    }
 }
