@@ -300,7 +300,7 @@ namespace InAppFeedback.UI
                 return;
             }
 
-            if (!args.Source.StartsWith(_messageSourceBaseUrl))
+            if (!Uri.TryCreate(args.Source, UriKind.Absolute, out var source) || source.Scheme + "://" + source.Host != _messageSourceBaseUrl)
             {
                 return;
             }
@@ -649,7 +649,7 @@ namespace InAppFeedback.UI
         private async Task setWebAppBodyBackgroundColor(Color color)
         {
             await FeedbackWebView2.ExecuteScriptAsync(
-                $"document.body.style.defaultBackgroundColour = '#{color.R:X2}{color.G:X2}{color.B:X2}';"
+                $"document.body.style.backgroundColor = '#{color.R:X2}{color.G:X2}{color.B:X2}';"
             );
         }
 
