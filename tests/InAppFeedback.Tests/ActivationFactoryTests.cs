@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using Xunit;
 
@@ -50,6 +51,23 @@ public class ActivationFactoryTests
         Assert.Same(LookupValues.Themes.WindowsDark, WinRT.MarshalInspectable<LookupValues.Theme>.FromAbi(read));
         Marshal.Release(theme);
         Marshal.Release(read);
+    }
+
+    [Fact]
+    public void EachIIDAccessorGivesItsInterfacesID()
+    {
+        var assembly = typeof(UrlOptions).Assembly;
+        var wrong = new System.Collections.Generic.List<string>();
+        foreach (var methods in assembly.GetTypes())
+        {
+            var iid = methods.GetProperty("IID", BindingFlags.Static | BindingFlags.NonPublic);
+            var face = methods.Name.EndsWith("Methods") ? assembly.GetType(methods.FullName![..^"Methods".Length]) : null;
+            if (iid != null && face is { IsInterface: true } && !face.GUID.Equals(iid.GetValue(null)))
+            {
+                wrong.Add(methods.FullName + " " + face.GUID);
+            }
+        }
+        Assert.True(wrong.Count == 0, string.Join("\n", wrong));
     }
 
     [Fact]

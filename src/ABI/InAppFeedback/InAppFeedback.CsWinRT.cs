@@ -257,7 +257,7 @@ namespace ABI.InAppFeedback
 {
     public static partial class IEventMessageMethods
     {
-        internal static global::System.Guid IID { get; }
+        internal static global::System.Guid IID { get; } = new global::System.Guid("88164326-4E9F-5882-BCBF-3D8A519BB254");
 
         public static unsafe string get_Event(global::WinRT.IObjectReference _obj)
         {
@@ -354,7 +354,7 @@ namespace ABI.InAppFeedback
 {
     internal static partial class IEventMessageHandlerClassMethods
     {
-        internal static global::System.Guid IID { get; }
+        internal static global::System.Guid IID { get; } = new global::System.Guid("FD949057-3763-518C-A410-B84C4254823C");
     }
 }
 
@@ -545,6 +545,6 @@ namespace ABI.InAppFeedback
 {
     internal static partial class IUrlOptionsClassMethods
     {
-        internal static global::System.Guid IID { get; }
+        internal static global::System.Guid IID { get; } = new global::System.Guid("469B7F49-F8AE-5BE8-8745-5DE0D1814EC9");
     }
 }

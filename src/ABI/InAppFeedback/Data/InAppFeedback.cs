@@ -561,6 +561,6 @@ namespace ABI.InAppFeedback.Data {
     }
     internal static class ITelemetryClassMethods
     {
-        internal static Guid IID { get; }
+        internal static Guid IID { get; } = new Guid("730443E3-CC0B-5F57-A45F-460D2EAADA4E");
     }
 }

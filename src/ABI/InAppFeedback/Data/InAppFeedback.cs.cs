@@ -70,7 +70,7 @@ namespace ABI.InAppFeedback.Data
 
     internal static class IThemePropertiesClassMethods
     {
-        internal static Guid IID { get; }
+        internal static Guid IID { get; } = new Guid("DB173765-873F-5DFF-B883-CEFA3C3E3FBC");
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]

@@ -81,12 +81,12 @@ namespace ABI.InAppFeedback.EventData
     #nullable enable
     internal static class IOnAttachDiagnosticsLogsEventDataClassMethods
     {
-        internal static global::System.Guid IID { get; }
+        internal static global::System.Guid IID { get; } = new global::System.Guid("C48526C0-9D1A-5BBC-A6FC-BA05986130BD");
     }
 
     #nullable enable
     internal static class IOnCurrentPageChangedEventDataClassMethods
     {
-        internal static global::System.Guid IID { get; }
+        internal static global::System.Guid IID { get; } = new global::System.Guid("9DBB0930-1DF7-5789-978E-497C221BE11E");
     }
 }

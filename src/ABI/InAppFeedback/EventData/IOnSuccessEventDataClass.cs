@@ -13,7 +13,7 @@ namespace ABI.InAppFeedback.EventData
     /// </summary>
     internal static class IOnSuccessEventDataClassMethods
     {
-        internal static Guid IID { get; }
+        internal static Guid IID { get; } = new Guid("34DC2310-62D7-5DAC-ABD6-5602284A73D7");
     }
 
     [global::System.Runtime.InteropServices.Guid("34DC2310-62D7-5DAC-ABD6-5602284A73D7")]

@@ -204,6 +204,6 @@ namespace ABI.InAppFeedback.Data
         /// Get-only auto-property, so only a static initializer or static constructor of this class
         /// can assign it.
         /// </summary>
-        internal static global::System.Guid IID { get; }
+        internal static global::System.Guid IID { get; } = new global::System.Guid("9D543379-8BF0-5BD1-BEF8-AB672AA03715");
     }
 }

@@ -46,6 +46,6 @@ namespace ABI.InAppFeedback.LookupValues
 
     internal static class IPolicyValueClassMethods
     {
-        internal static global::System.Guid IID { get; }
+        internal static global::System.Guid IID { get; } = new global::System.Guid("B03D7CE1-7A0A-5784-AACF-C5BC874D43F6");
     }
 }

@@ -49,7 +49,7 @@ namespace ABI.InAppFeedback.LookupValues
 
     public static class IPropertyDefinitionMethods
     {
-        internal static global::System.Guid IID { get; }
+        internal static global::System.Guid IID { get; } = new global::System.Guid("4511F3C0-2F4F-5FDC-A12E-B7D943AE64F8");
 
         public static unsafe string get_Name(global::WinRT.IObjectReference _obj)
         {

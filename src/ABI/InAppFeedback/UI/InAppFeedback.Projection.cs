@@ -320,7 +320,7 @@ namespace ABI.InAppFeedback.UI.Events {
     }
     internal static class IOnAttachDiagnosticsLogsEventArgsClassMethods
     {
-        internal static global::System.Guid IID { get; }
+        internal static global::System.Guid IID { get; } = new global::System.Guid("0FFD54EF-F1A9-5FC4-BBF9-711399B98166");
     }
 }
 namespace ABI.InAppFeedback.UI.Events {
@@ -366,7 +366,7 @@ namespace ABI.InAppFeedback.UI.Events {
     }
     internal static class IOnContextDataRequestedEventArgsClassMethods
     {
-        internal static global::System.Guid IID { get; }
+        internal static global::System.Guid IID { get; } = new global::System.Guid("02A85125-82F6-5169-BB58-64B46BF374B7");
     }
 }
 namespace ABI.InAppFeedback.UI.Events {
@@ -387,7 +387,7 @@ namespace ABI.InAppFeedback.UI.Events {
     }
     internal static class IOnCurrentPageChangedEventArgsClassMethods
     {
-        internal static global::System.Guid IID { get; }
+        internal static global::System.Guid IID { get; } = new global::System.Guid("1BB3B6CF-7540-5ED1-B2A7-8E0A5BA44B98");
     }
 }
 namespace ABI.InAppFeedback.UI.Events {
@@ -465,7 +465,7 @@ namespace ABI.InAppFeedback.UI.Events {
     }
     internal static class IOnDismissEventArgsClassMethods
     {
-        internal static global::System.Guid IID { get; }
+        internal static global::System.Guid IID { get; } = new global::System.Guid("B2C9E3EE-33B5-579F-BB25-0132A0B02F14");
     }
 }
 namespace ABI.InAppFeedback.UI.Events {
@@ -515,7 +515,7 @@ namespace ABI.InAppFeedback.UI.Events {
     }
     internal static class IOnErrorEventArgsClassMethods
     {
-        internal static global::System.Guid IID { get; }
+        internal static global::System.Guid IID { get; } = new global::System.Guid("B65A08C3-9ED8-5303-BE1A-5EC655990601");
     }
 }
 namespace ABI.InAppFeedback.UI.Events {
@@ -579,6 +579,6 @@ namespace ABI.InAppFeedback.UI.Events {
 namespace ABI.InAppFeedback.UI.Events {
     internal static class IOnExtractFormDataForHostEventArgsClassMethods
     {
-        internal static global::System.Guid IID { get; }
+        internal static global::System.Guid IID { get; } = new global::System.Guid("6D363AD9-843B-5EE0-B738-38AD0C841E0E");
     }
 }

@@ -34,7 +34,7 @@ namespace ABI.InAppFeedback.UI {
         /// A fixed identifier exposed as a read-only static property, set once when the type
         /// initializes; none of the event members below read it.
         /// </summary>
-        internal static global::System.Guid IID { get; } = new Guid(0x221F4E9A, 0x4C00, 0x55BB, 0x8E, 0x9F, 0x86, 0x82, 0xB4, 0x71, 0x53, 0xE8);
+        internal static global::System.Guid IID { get; } = new Guid(0x722A8FFC, 0xA668, 0x5ADC, 0x9D, 0x83, 0xE8, 0x04, 0x50, 0xB8, 0xCA, 0xDF);
 
         /// <summary>
         /// Backing field for the load-completed table, null until first use. It is volatile so that

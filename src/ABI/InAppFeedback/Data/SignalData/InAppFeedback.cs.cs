@@ -267,12 +267,12 @@ namespace ABI.InAppFeedback.Data.SignalData
 
     internal static class IContextDataClassMethods
     {
-        internal static Guid IID { get; }
+        internal static Guid IID { get; } = new Guid("6F6B99CE-5DF0-5E2D-8C50-785084A378DE");
     }
 
     internal static class IContextDataFileClassMethods
     {
-        internal static Guid IID { get; }
+        internal static Guid IID { get; } = new Guid("5AC49047-8D83-5BC2-9A92-E8D4F4163053");
     }
 
     [Guid("61BF2559-2FA6-5714-A628-47378491A751")]

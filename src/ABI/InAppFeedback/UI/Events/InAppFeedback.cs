@@ -370,7 +370,7 @@ namespace ABI.InAppFeedback.UI.Events
 
     internal static class IOnInitializationCompleteEventArgsClassMethods
     {
-        internal static Guid IID { get; }
+        internal static Guid IID { get; } = new Guid("600FAD00-D9A4-5417-A942-2D682EF8374E");
     }
 
     internal static class IOnInitializationCompleteEventArgsFactoryMethods
@@ -384,7 +384,7 @@ namespace ABI.InAppFeedback.UI.Events
 
     internal static class IOnSendScreenshotRequestedEventArgsClassMethods
     {
-        internal static Guid IID { get; }
+        internal static Guid IID { get; } = new Guid("F85954B1-D4EE-57E3-AF1D-7109F25C9B74");
     }
 
     internal static class IOnSetTitleEventArgsFactoryMethods
@@ -398,12 +398,12 @@ namespace ABI.InAppFeedback.UI.Events
 
     internal static class IOnSetTitleEventArgsClassMethods
     {
-        internal static Guid IID { get; }
+        internal static Guid IID { get; } = new Guid("2849BFA2-9609-5B7B-B1B4-F4678A1569D2");
     }
 
     internal static class IOnSubmitButtonStateChangedEventArgsClassMethods
     {
-        internal static Guid IID { get; }
+        internal static Guid IID { get; } = new Guid("EA4D0A4E-9B3A-5698-A3BB-A292FBF8567F");
     }
 
     internal static class IOnSuccessEventArgsFactoryMethods
@@ -416,7 +416,7 @@ namespace ABI.InAppFeedback.UI.Events
 
     internal static class IOnSuccessEventArgsClassMethods
     {
-        internal static Guid IID { get; }
+        internal static Guid IID { get; } = new Guid("81260647-0E3F-5E7C-914D-0E7D5A24820F");
     }
 
     /// <summary>
