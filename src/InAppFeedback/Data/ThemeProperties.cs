@@ -9,6 +9,6 @@ namespace InAppFeedback.Data;
 
 public sealed class ThemeProperties
 {
-    [JsonConverter(typeof(FeedbackThemeColorJsonConerter))]
+    [JsonConverter(typeof(FeedbackThemeColorJsonConverter))]
     public FeedbackThemeColor? PrimaryColor { get; set; }
 }

@@ -21,7 +21,7 @@ namespace ABI.InAppFeedback.EventDataMessage
     using global::System.Runtime.InteropServices;
     using global::WinRT;
     using global::WinRT.Interop;
-    using EventHandlerClass = global::InAppFeedback.EventDataMessage.OnAttachDiagnosticsLogsEventDataMessage;
+    using EventDataMessageClass = global::InAppFeedback.EventDataMessage.OnAttachDiagnosticsLogsEventDataMessage;
 
     [global::System.Runtime.InteropServices.GuidAttribute("E86EA683-7769-5528-A428-F8892A70984D")]
     internal partial interface IOnAttachDiagnosticsLogsEventDataMessageClass : global::ABI.Impl.InAppFeedback.EventDataMessage.IOnAttachDiagnosticsLogsEventDataMessageClass
@@ -42,7 +42,7 @@ namespace ABI.InAppFeedback.EventDataMessage
         {
             // Reserves room for the IInspectable table plus two pointer-sized slots. In a 64-bit
             // process that is 6 × 8 + 2 × 8 = 64 bytes.
-            AbiToProjectionVftablePtr = (global::System.IntPtr)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IOnAttachDiagnosticsLogsEventDataMessageClass), sizeof(global::WinRT.IInspectable.Vftbl) + 2 * sizeof(void*));
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IOnAttachDiagnosticsLogsEventDataMessageClass), sizeof(global::WinRT.IInspectable.Vftbl) + 2 * sizeof(void*));
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
             *((IntPtr*)AbiToProjectionVftablePtr + 6) = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_EventArgs_0;
             *((IntPtr*)AbiToProjectionVftablePtr + 7) = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_EventArgs_1;
@@ -62,7 +62,7 @@ namespace ABI.InAppFeedback.EventDataMessage
                 // back to the managed message, and the OnAttachDiagnosticsLogsEventData marshaler
                 // converts value to managed form before it is stored in EventArgs. A throw from
                 // the lookup, the conversion or the setter lands in the catch below.
-                ComWrappersSupport.FindObject<EventHandlerClass>((IntPtr)thisPtr).EventArgs = ABI.InAppFeedback.EventData.OnAttachDiagnosticsLogsEventData.FromAbi((IntPtr)value);
+                ComWrappersSupport.FindObject<EventDataMessageClass>(thisPtr).EventArgs = ABI.InAppFeedback.EventData.OnAttachDiagnosticsLogsEventData.FromAbi(value);
             }
             catch (Exception __exception__)
             {
@@ -88,7 +88,7 @@ namespace ABI.InAppFeedback.EventDataMessage
     using global::System.Runtime.InteropServices;
     using global::WinRT;
     using global::WinRT.Interop;
-    using EventHandlerClass = global::InAppFeedback.EventDataMessage.OnAttachDiagnosticsLogsEventDataMessage;
+    using EventDataMessageClass = global::InAppFeedback.EventDataMessage.OnAttachDiagnosticsLogsEventDataMessage;
     /// <summary>
     /// Hidden from IntelliSense member lists. The struct has no instance state and only holds
     /// static marshaling helpers for OnAttachDiagnosticsLogsEventDataMessage.
@@ -170,7 +170,7 @@ namespace ABI.InAppFeedback.EventDataMessage
     using global::System.Runtime.InteropServices;
     using global::WinRT;
     using global::WinRT.Interop;
-    using EventHandlerClass = global::InAppFeedback.EventDataMessage.OnCurrentPageChangedEventDataMessage;
+    using EventDataMessageClass = global::InAppFeedback.EventDataMessage.OnCurrentPageChangedEventDataMessage;
     /// <summary>
     /// Gives the page-changed message's interface identifier by reading it from the ABI.Impl type,
     /// so both sides use one value.
@@ -192,7 +192,7 @@ namespace ABI.InAppFeedback.EventDataMessage
         {
             // With 4-byte pointers in a 32-bit process, the allocation is 6 × 4 + 2 × 4 = 32
             // bytes.
-            AbiToProjectionVftablePtr = (global::System.IntPtr)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IOnCurrentPageChangedEventDataMessageClass), sizeof(global::WinRT.IInspectable.Vftbl) + 2 * sizeof(void*));
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IOnCurrentPageChangedEventDataMessageClass), sizeof(global::WinRT.IInspectable.Vftbl) + 2 * sizeof(void*));
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
             *((IntPtr*)AbiToProjectionVftablePtr + 6) = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_EventArgs_0;
             *((IntPtr*)AbiToProjectionVftablePtr + 7) = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_EventArgs_1;
@@ -209,7 +209,7 @@ namespace ABI.InAppFeedback.EventDataMessage
             {
                 // The object behind thisPtr must be an OnCurrentPageChangedEventDataMessage. The
                 // incoming pointer is converted by the OnCurrentPageChangedEventData marshaler.
-                ComWrappersSupport.FindObject<EventHandlerClass>((IntPtr)thisPtr).EventArgs = ABI.InAppFeedback.EventData.OnCurrentPageChangedEventData.FromAbi((IntPtr)value);
+                ComWrappersSupport.FindObject<EventDataMessageClass>(thisPtr).EventArgs = ABI.InAppFeedback.EventData.OnCurrentPageChangedEventData.FromAbi(value);
             }
             catch (Exception __exception__)
             {
@@ -233,7 +233,7 @@ namespace ABI.InAppFeedback.EventDataMessage
     using global::System.Runtime.InteropServices;
     using global::WinRT;
     using global::WinRT.Interop;
-    using EventHandlerClass = global::InAppFeedback.EventDataMessage.OnCurrentPageChangedEventDataMessage;
+    using EventDataMessageClass = global::InAppFeedback.EventDataMessage.OnCurrentPageChangedEventDataMessage;
     /// <summary>
     /// The same helper set as the diagnostics-log struct, typed for
     /// OnCurrentPageChangedEventDataMessage.
@@ -288,7 +288,7 @@ namespace ABI.InAppFeedback.EventDataMessage
     using global::System.Runtime.InteropServices;
     using global::WinRT;
     using global::WinRT.Interop;
-    using EventHandlerClass = global::InAppFeedback.EventDataMessage.OnDismissEventDataMessage;
+    using EventDataMessageClass = global::InAppFeedback.EventDataMessage.OnDismissEventDataMessage;
     /// <summary>
     /// Interface identifier for dismiss messages, read from the ABI.Impl type.
     /// </summary>
@@ -309,7 +309,7 @@ namespace ABI.InAppFeedback.EventDataMessage
         {
             // The same size as for the other message kinds: the IInspectable table plus two
             // pointers.
-            AbiToProjectionVftablePtr = (global::System.IntPtr)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IOnDismissEventDataMessageClass), sizeof(global::WinRT.IInspectable.Vftbl) + 2 * sizeof(void*));
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IOnDismissEventDataMessageClass), sizeof(global::WinRT.IInspectable.Vftbl) + 2 * sizeof(void*));
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
             *((IntPtr*)AbiToProjectionVftablePtr + 6) = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_EventArgs_0;
             *((IntPtr*)AbiToProjectionVftablePtr + 7) = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_EventArgs_1;
@@ -325,7 +325,7 @@ namespace ABI.InAppFeedback.EventDataMessage
             {
                 // thisPtr must map to an OnDismissEventDataMessage. The value is read through the
                 // OnDismissEventData marshaler.
-                ComWrappersSupport.FindObject<EventHandlerClass>((IntPtr)thisPtr).EventArgs = ABI.InAppFeedback.EventData.OnDismissEventData.FromAbi((IntPtr)value);
+                ComWrappersSupport.FindObject<EventDataMessageClass>(thisPtr).EventArgs = ABI.InAppFeedback.EventData.OnDismissEventData.FromAbi(value);
             }
             catch (Exception __exception__)
             {
@@ -349,7 +349,7 @@ namespace ABI.InAppFeedback.EventDataMessage
     using global::System.Runtime.InteropServices;
     using global::WinRT;
     using global::WinRT.Interop;
-    using EventHandlerClass = global::InAppFeedback.EventDataMessage.OnErrorEventDataMessage;
+    using EventDataMessageClass = global::InAppFeedback.EventDataMessage.OnErrorEventDataMessage;
     /// <summary>
     /// Interface identifier for error messages, read from the ABI.Impl type.
     /// </summary>
@@ -369,7 +369,7 @@ namespace ABI.InAppFeedback.EventDataMessage
         {
             // Copying the IInspectable table first means QueryInterface, AddRef and Release on
             // these pointers behave as for any other inspectable object.
-            AbiToProjectionVftablePtr = (global::System.IntPtr)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IOnErrorEventDataMessageClass), sizeof(global::WinRT.IInspectable.Vftbl) + 2 * sizeof(void*));
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IOnErrorEventDataMessageClass), sizeof(global::WinRT.IInspectable.Vftbl) + 2 * sizeof(void*));
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
             *((IntPtr*)AbiToProjectionVftablePtr + 6) = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_EventArgs_0;
             *((IntPtr*)AbiToProjectionVftablePtr + 7) = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_EventArgs_1;
@@ -386,7 +386,7 @@ namespace ABI.InAppFeedback.EventDataMessage
                 // For error messages, the value passes through the OnErrorEventData marshaler. A
                 // null pointer is handed to FromAbi as it is, so what happens to it depends on
                 // that marshaler.
-                ComWrappersSupport.FindObject<EventHandlerClass>((IntPtr)thisPtr).EventArgs = ABI.InAppFeedback.EventData.OnErrorEventData.FromAbi((IntPtr)value);
+                ComWrappersSupport.FindObject<EventDataMessageClass>(thisPtr).EventArgs = ABI.InAppFeedback.EventData.OnErrorEventData.FromAbi(value);
             }
             catch (Exception __exception__)
             {
@@ -410,7 +410,7 @@ namespace ABI.InAppFeedback.EventDataMessage
     using global::System.Runtime.InteropServices;
     using global::WinRT;
     using global::WinRT.Interop;
-    using EventHandlerClass = global::InAppFeedback.EventDataMessage.OnExtractFormDataForHostEventDataMessage;
+    using EventDataMessageClass = global::InAppFeedback.EventDataMessage.OnExtractFormDataForHostEventDataMessage;
     /// <summary>
     /// Interface identifier for form-data-extraction messages, read from the ABI.Impl type.
     /// </summary>
@@ -431,7 +431,7 @@ namespace ABI.InAppFeedback.EventDataMessage
         {
             // One allocation per interface type holds the whole table. Slot writes below stay
             // within its 8 entries (indexes 0–7).
-            AbiToProjectionVftablePtr = (global::System.IntPtr)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IOnExtractFormDataForHostEventDataMessageClass), sizeof(global::WinRT.IInspectable.Vftbl) + 2 * sizeof(void*));
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IOnExtractFormDataForHostEventDataMessageClass), sizeof(global::WinRT.IInspectable.Vftbl) + 2 * sizeof(void*));
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
             *((IntPtr*)AbiToProjectionVftablePtr + 6) = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_EventArgs_0;
             *((IntPtr*)AbiToProjectionVftablePtr + 7) = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_EventArgs_1;
@@ -447,7 +447,7 @@ namespace ABI.InAppFeedback.EventDataMessage
             {
                 // The pointer is converted through the OnExtractFormDataForHostEventData marshaler
                 // and stored on the OnExtractFormDataForHostEventDataMessage found behind thisPtr.
-                ComWrappersSupport.FindObject<EventHandlerClass>((IntPtr)thisPtr).EventArgs = ABI.InAppFeedback.EventData.OnExtractFormDataForHostEventData.FromAbi((IntPtr)value);
+                ComWrappersSupport.FindObject<EventDataMessageClass>(thisPtr).EventArgs = ABI.InAppFeedback.EventData.OnExtractFormDataForHostEventData.FromAbi(value);
             }
             catch (Exception __exception__)
             {
@@ -470,7 +470,7 @@ namespace ABI.InAppFeedback.EventDataMessage
     using global::System.Runtime.InteropServices;
     using global::WinRT;
     using global::WinRT.Interop;
-    using EventHandlerClass = global::InAppFeedback.EventDataMessage.OnInitializationCompleteEventDataMessage;
+    using EventDataMessageClass = global::InAppFeedback.EventDataMessage.OnInitializationCompleteEventDataMessage;
     /// <summary>
     /// Interface identifier for initialization-complete messages, read from the ABI.Impl type.
     /// </summary>
@@ -491,7 +491,7 @@ namespace ABI.InAppFeedback.EventDataMessage
         {
             // The IInspectable part is copied in whole, then the two EventArgs entries are written
             // after it.
-            AbiToProjectionVftablePtr = (global::System.IntPtr)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IOnInitializationCompleteEventDataMessageClass), sizeof(global::WinRT.IInspectable.Vftbl) + 2 * sizeof(void*));
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IOnInitializationCompleteEventDataMessageClass), sizeof(global::WinRT.IInspectable.Vftbl) + 2 * sizeof(void*));
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
             *((IntPtr*)AbiToProjectionVftablePtr + 6) = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_EventArgs_0;
             *((IntPtr*)AbiToProjectionVftablePtr + 7) = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_EventArgs_1;
@@ -508,7 +508,7 @@ namespace ABI.InAppFeedback.EventDataMessage
             {
                 // The value is converted with the OnInitializationCompleteEventData marshaler and
                 // stored on the OnInitializationCompleteEventDataMessage found behind thisPtr.
-                ComWrappersSupport.FindObject<EventHandlerClass>((IntPtr)thisPtr).EventArgs = ABI.InAppFeedback.EventData.OnInitializationCompleteEventData.FromAbi((IntPtr)value);
+                ComWrappersSupport.FindObject<EventDataMessageClass>(thisPtr).EventArgs = ABI.InAppFeedback.EventData.OnInitializationCompleteEventData.FromAbi(value);
             }
             catch (Exception __exception__)
             {
@@ -532,7 +532,7 @@ namespace ABI.InAppFeedback.EventDataMessage
     using global::System.Runtime.InteropServices;
     using global::WinRT;
     using global::WinRT.Interop;
-    using EventHandlerClass = global::InAppFeedback.EventDataMessage.OnSubmitButtonStateChangedEventDataMessage;
+    using EventDataMessageClass = global::InAppFeedback.EventDataMessage.OnSubmitButtonStateChangedEventDataMessage;
     /// <summary>
     /// Interface identifier for submit-button-state messages, read from the ABI.Impl type.
     /// </summary>
@@ -551,7 +551,7 @@ namespace ABI.InAppFeedback.EventDataMessage
         static unsafe IOnSubmitButtonStateChangedEventDataMessageClass()
         {
             // Slots 6 and 7 follow the six IInspectable entries, as in every other table here.
-            AbiToProjectionVftablePtr = (global::System.IntPtr)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IOnSubmitButtonStateChangedEventDataMessageClass), sizeof(global::WinRT.IInspectable.Vftbl) + 2 * sizeof(void*));
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IOnSubmitButtonStateChangedEventDataMessageClass), sizeof(global::WinRT.IInspectable.Vftbl) + 2 * sizeof(void*));
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
             *((IntPtr*)AbiToProjectionVftablePtr + 6) = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_EventArgs_0;
             *((IntPtr*)AbiToProjectionVftablePtr + 7) = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_EventArgs_1;
@@ -568,7 +568,7 @@ namespace ABI.InAppFeedback.EventDataMessage
             {
                 // The OnSubmitButtonStateChangedEventData marshaler converts the incoming pointer,
                 // and the result is stored on the message found behind thisPtr.
-                ComWrappersSupport.FindObject<EventHandlerClass>((IntPtr)thisPtr).EventArgs = ABI.InAppFeedback.EventData.OnSubmitButtonStateChangedEventData.FromAbi((IntPtr)value);
+                ComWrappersSupport.FindObject<EventDataMessageClass>(thisPtr).EventArgs = ABI.InAppFeedback.EventData.OnSubmitButtonStateChangedEventData.FromAbi(value);
             }
             catch (Exception __exception__)
             {
@@ -591,7 +591,7 @@ namespace ABI.InAppFeedback.EventDataMessage
     using global::System.Runtime.InteropServices;
     using global::WinRT;
     using global::WinRT.Interop;
-    using EventHandlerClass = global::InAppFeedback.EventDataMessage.OnSuccessEventDataMessage;
+    using EventDataMessageClass = global::InAppFeedback.EventDataMessage.OnSuccessEventDataMessage;
     /// <summary>
     /// Interface identifier for success messages, read from the ABI.Impl type.
     /// </summary>
@@ -610,7 +610,7 @@ namespace ABI.InAppFeedback.EventDataMessage
         static unsafe IOnSuccessEventDataMessageClass()
         {
             // Same layout again: the IInspectable entries, then setter and getter.
-            AbiToProjectionVftablePtr = (global::System.IntPtr)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IOnSuccessEventDataMessageClass), sizeof(global::WinRT.IInspectable.Vftbl) + 2 * sizeof(void*));
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IOnSuccessEventDataMessageClass), sizeof(global::WinRT.IInspectable.Vftbl) + 2 * sizeof(void*));
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
             *((IntPtr*)AbiToProjectionVftablePtr + 6) = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_EventArgs_0;
             *((IntPtr*)AbiToProjectionVftablePtr + 7) = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_EventArgs_1;
@@ -626,7 +626,7 @@ namespace ABI.InAppFeedback.EventDataMessage
             {
                 // The value goes through the OnSuccessEventData marshaler onto the
                 // OnSuccessEventDataMessage behind thisPtr.
-                ComWrappersSupport.FindObject<EventHandlerClass>((IntPtr)thisPtr).EventArgs = ABI.InAppFeedback.EventData.OnSuccessEventData.FromAbi((IntPtr)value);
+                ComWrappersSupport.FindObject<EventDataMessageClass>(thisPtr).EventArgs = ABI.InAppFeedback.EventData.OnSuccessEventData.FromAbi(value);
             }
             catch (Exception __exception__)
             {

@@ -267,10 +267,10 @@ namespace ABI.Impl.InAppFeedback.Data
         {
             // Wraps the factory object and queries it for the activation-factory interface;
             // disposing at method end drops only this local reference.
-            using var factoryPtr = global::WinRT.MarshalInspectable<global::ABI.Impl.InAppFeedback.Data.FeedbackInitDataServerActivationFactory>.CreateMarshaler(_factory, true).As<global::ABI.WinRT.Interop.IActivationFactory.Vftbl>();
+            using var objRef = global::WinRT.MarshalInspectable<global::ABI.Impl.InAppFeedback.Data.FeedbackInitDataServerActivationFactory>.CreateMarshaler(_factory, true).As<global::ABI.WinRT.Interop.IActivationFactory.Vftbl>();
             // The returned pointer carries its own added reference, which the receiver is
             // responsible for releasing.
-            return factoryPtr.GetRef();
+            return objRef.GetRef();
         }
 
         public static unsafe global::WinRT.ObjectReference<I> ActivateInstance<I>()
@@ -429,9 +429,9 @@ namespace ABI.Impl.InAppFeedback.Data
         
         public static unsafe global::System.IntPtr Make()
         {
-            using var factoryPtr = global::WinRT.MarshalInspectable<global::ABI.Impl.InAppFeedback.Data.FeedbackThemeColorServerActivationFactory>.CreateMarshaler(_factory, true).As<global::ABI.WinRT.Interop.IActivationFactory.Vftbl>();
+            using var objRef = global::WinRT.MarshalInspectable<global::ABI.Impl.InAppFeedback.Data.FeedbackThemeColorServerActivationFactory>.CreateMarshaler(_factory, true).As<global::ABI.WinRT.Interop.IActivationFactory.Vftbl>();
             // The receiver of this pointer owns the reference GetRef added.
-            return factoryPtr.GetRef();
+            return objRef.GetRef();
         }
 
         public static unsafe global::WinRT.ObjectReference<I> ActivateInstance<I>()
@@ -1010,10 +1010,10 @@ namespace ABI.Impl.InAppFeedback.Data
         
         public static unsafe global::System.IntPtr Make()
         {
-            using var factoryPtr = global::WinRT.MarshalInspectable<global::ABI.Impl.InAppFeedback.Data.TelemetryServerActivationFactory>.CreateMarshaler(_factory, true).As<global::ABI.WinRT.Interop.IActivationFactory.Vftbl>();
+            using var objRef = global::WinRT.MarshalInspectable<global::ABI.Impl.InAppFeedback.Data.TelemetryServerActivationFactory>.CreateMarshaler(_factory, true).As<global::ABI.WinRT.Interop.IActivationFactory.Vftbl>();
             // As with the other factories, the receiver of this pointer owns the reference GetRef
             // added.
-            return factoryPtr.GetRef();
+            return objRef.GetRef();
         }
 
         public static unsafe global::WinRT.ObjectReference<I> ActivateInstance<I>()
@@ -1130,9 +1130,9 @@ namespace ABI.Impl.InAppFeedback.Data
         
         public static unsafe global::System.IntPtr Make()
         {
-            using var factoryPtr = global::WinRT.MarshalInspectable<global::ABI.Impl.InAppFeedback.Data.ThemePropertiesServerActivationFactory>.CreateMarshaler(_factory, true).As<global::ABI.WinRT.Interop.IActivationFactory.Vftbl>();
+            using var objRef = global::WinRT.MarshalInspectable<global::ABI.Impl.InAppFeedback.Data.ThemePropertiesServerActivationFactory>.CreateMarshaler(_factory, true).As<global::ABI.WinRT.Interop.IActivationFactory.Vftbl>();
             // The receiver of the returned pointer owns the added reference.
-            return factoryPtr.GetRef();
+            return objRef.GetRef();
         }
 
         public static unsafe global::WinRT.ObjectReference<I> ActivateInstance<I>()

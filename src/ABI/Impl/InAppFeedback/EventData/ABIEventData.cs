@@ -129,10 +129,10 @@ namespace ABI.Impl.InAppFeedback.EventData
         {
             // Marshals the factory to an object reference and queries it for the
             // activation-factory interface; the using releases only this local reference.
-            using var factoryPtr = global::WinRT.MarshalInspectable<global::ABI.Impl.InAppFeedback.EventData.OnSubmitButtonStateChangedEventDataServerActivationFactory>.CreateMarshaler(_factory, true).As<global::ABI.WinRT.Interop.IActivationFactory.Vftbl>();
+            using var objRef = global::WinRT.MarshalInspectable<global::ABI.Impl.InAppFeedback.EventData.OnSubmitButtonStateChangedEventDataServerActivationFactory>.CreateMarshaler(_factory, true).As<global::ABI.WinRT.Interop.IActivationFactory.Vftbl>();
             // GetRef adds a reference for the caller, so the pointer stays valid after the local
             // reference is released, and the receiver owns that reference.
-            return factoryPtr.GetRef();
+            return objRef.GetRef();
         }
 
         public static unsafe global::WinRT.ObjectReference<I> ActivateInstance<I>()
@@ -240,8 +240,8 @@ namespace ABI.Impl.InAppFeedback.EventData
         
         public static unsafe global::System.IntPtr Make()
         {
-            using var factoryPtr = global::WinRT.MarshalInspectable<global::ABI.Impl.InAppFeedback.EventData.OnSuccessEventDataServerActivationFactory>.CreateMarshaler(_factory, true).As<global::ABI.WinRT.Interop.IActivationFactory.Vftbl>();
-            return factoryPtr.GetRef();
+            using var objRef = global::WinRT.MarshalInspectable<global::ABI.Impl.InAppFeedback.EventData.OnSuccessEventDataServerActivationFactory>.CreateMarshaler(_factory, true).As<global::ABI.WinRT.Interop.IActivationFactory.Vftbl>();
+            return objRef.GetRef();
         }
 
         public static unsafe global::WinRT.ObjectReference<I> ActivateInstance<I>()

@@ -299,8 +299,8 @@ namespace ABI.Impl.InAppFeedback.UI {
         /// </summary>
         public static nint Make()
         {
-            using var b = global::WinRT.MarshalInspectable<InAppFeedbackViewServerActivationFactory>.CreateMarshaler(_factory, true).As<global::ABI.WinRT.Interop.IActivationFactory.Vftbl>();
-            return b.GetRef();
+            using var objRef = global::WinRT.MarshalInspectable<InAppFeedbackViewServerActivationFactory>.CreateMarshaler(_factory, true).As<global::ABI.WinRT.Interop.IActivationFactory.Vftbl>();
+            return objRef.GetRef();
         }
         /// <summary>
         /// Activates a new instance and attaches the raw pointer to an object reference, which
@@ -309,8 +309,8 @@ namespace ABI.Impl.InAppFeedback.UI {
         /// </summary>
         public static global::WinRT.ObjectReference<I> ActivateInstance<I>()
         {
-            var IInspectable = _factory.ActivateInstance();
-            return global::WinRT.ObjectReference<global::WinRT.IInspectable.Vftbl>.Attach(ref IInspectable).As<I>();
+            var instancePtr = _factory.ActivateInstance();
+            return global::WinRT.ObjectReference<global::WinRT.IInspectable.Vftbl>.Attach(ref instancePtr).As<I>();
         }
         /// <summary>
         /// These properties read the static identifiers defined on the implementation type itself;

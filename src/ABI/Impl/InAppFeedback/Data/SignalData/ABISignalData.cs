@@ -120,10 +120,10 @@ namespace ABI.Impl.InAppFeedback.Data.SignalData
         
         public static unsafe global::System.IntPtr Make()
         {
-            using var factoryPtr = global::WinRT.MarshalInspectable<global::ABI.Impl.InAppFeedback.Data.SignalData.ContextDataServerActivationFactory>.CreateMarshaler(_factory, true).As<global::ABI.WinRT.Interop.IActivationFactory.Vftbl>();
+            using var objRef = global::WinRT.MarshalInspectable<global::ABI.Impl.InAppFeedback.Data.SignalData.ContextDataServerActivationFactory>.CreateMarshaler(_factory, true).As<global::ABI.WinRT.Interop.IActivationFactory.Vftbl>();
             // The returned pointer holds an added reference that its receiver must release; the
             // using drops only the temporary local one.
-            return factoryPtr.GetRef();
+            return objRef.GetRef();
         }
 
         public static unsafe global::WinRT.ObjectReference<I> ActivateInstance<I>()
@@ -273,9 +273,9 @@ namespace ABI.Impl.InAppFeedback.Data.SignalData
         
         public static unsafe global::System.IntPtr Make()
         {
-            using var factoryPtr = global::WinRT.MarshalInspectable<global::ABI.Impl.InAppFeedback.Data.SignalData.ContextDataFileServerActivationFactory>.CreateMarshaler(_factory, true).As<global::ABI.WinRT.Interop.IActivationFactory.Vftbl>();
+            using var objRef = global::WinRT.MarshalInspectable<global::ABI.Impl.InAppFeedback.Data.SignalData.ContextDataFileServerActivationFactory>.CreateMarshaler(_factory, true).As<global::ABI.WinRT.Interop.IActivationFactory.Vftbl>();
             // The receiver owns the reference GetRef added to the returned pointer.
-            return factoryPtr.GetRef();
+            return objRef.GetRef();
         }
 
         public static unsafe global::WinRT.ObjectReference<I> ActivateInstance<I>()

@@ -94,8 +94,8 @@ namespace ABI.Impl.InAppFeedback.UI.Events {
         /// </summary>
         public static nint Make()
         {
-            using var b = global::WinRT.MarshalInspectable<OnContextDataRequestedEventArgsServerActivationFactory>.CreateMarshaler(_factory, true).As<global::ABI.WinRT.Interop.IActivationFactory.Vftbl>();
-            return b.GetRef();
+            using var objRef = global::WinRT.MarshalInspectable<OnContextDataRequestedEventArgsServerActivationFactory>.CreateMarshaler(_factory, true).As<global::ABI.WinRT.Interop.IActivationFactory.Vftbl>();
+            return objRef.GetRef();
         }
         /// <summary>
         /// The returned raw pointer is attached, not added to, so the object reference takes over
@@ -103,8 +103,8 @@ namespace ABI.Impl.InAppFeedback.UI.Events {
         /// </summary>
         public static global::WinRT.ObjectReference<I> ActivateInstance<I>()
         {
-            var IInspectable = _factory.ActivateInstance();
-            return global::WinRT.ObjectReference<global::WinRT.IInspectable.Vftbl>.Attach(ref IInspectable).As<I>();
+            var instancePtr = _factory.ActivateInstance();
+            return global::WinRT.ObjectReference<global::WinRT.IInspectable.Vftbl>.Attach(ref instancePtr).As<I>();
         }
     }
 #pragma warning restore

@@ -114,13 +114,13 @@ namespace ABI.Impl.InAppFeedback.UI.Events {
         /// </summary>
         public static nint Make()
         {
-            using var b = global::WinRT.MarshalInspectable<OnExtractFormDataForHostEventArgsServerActivationFactory>.CreateMarshaler(_factory, true).As<global::ABI.WinRT.Interop.IActivationFactory.Vftbl>();
-            return b.GetRef();
+            using var objRef = global::WinRT.MarshalInspectable<OnExtractFormDataForHostEventArgsServerActivationFactory>.CreateMarshaler(_factory, true).As<global::ABI.WinRT.Interop.IActivationFactory.Vftbl>();
+            return objRef.GetRef();
         }
         public static global::WinRT.ObjectReference<I> ActivateInstance<I>()
         {
-            nint IInspectable = _factory.ActivateInstance();
-            return global::WinRT.ObjectReference<global::WinRT.IInspectable.Vftbl>.Attach(ref IInspectable).As<I>();
+            nint instancePtr = _factory.ActivateInstance();
+            return global::WinRT.ObjectReference<global::WinRT.IInspectable.Vftbl>.Attach(ref instancePtr).As<I>();
         }
 
         /// <summary>

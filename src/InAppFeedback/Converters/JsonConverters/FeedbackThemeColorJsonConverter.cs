@@ -9,7 +9,7 @@ using InAppFeedback.Data;
 
 namespace InAppFeedback.Converters.JsonConverters;
 
-internal class FeedbackThemeColorJsonConerter : JsonConverter<FeedbackThemeColor>
+internal class FeedbackThemeColorJsonConverter : JsonConverter<FeedbackThemeColor>
 {
     public override FeedbackThemeColor Read(ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options)
     {
